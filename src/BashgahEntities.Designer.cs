@@ -1,6 +1,35 @@
 #pragma warning disable 1591
 
 using System;
+using System.Data.Entity.Core.Metadata.Edm;
+using System.Data.Entity.Core.Objects.DataClasses;
+
+[assembly: EdmSchemaAttribute()]
+[assembly: EdmRelationshipAttribute("BashgahModel", "FK_BodyInfos_Persons", "Persons", RelationshipMultiplicity.ZeroOrOne, typeof(Bashgah.Persons), "BodyInfos", RelationshipMultiplicity.Many, typeof(Bashgah.BodyInfos), true)]
+[assembly: EdmRelationshipAttribute("BashgahModel", "FK_Core_Permissions_Core_PermissionGroups", "Core_PermissionGroups", RelationshipMultiplicity.One, typeof(Bashgah.Core_PermissionGroups), "Core_Permissions", RelationshipMultiplicity.Many, typeof(Bashgah.Core_Permissions), true)]
+[assembly: EdmRelationshipAttribute("BashgahModel", "FK_Core_RolePermissions_Core_Permissions", "Core_Permissions", RelationshipMultiplicity.One, typeof(Bashgah.Core_Permissions), "Core_RolePermissions", RelationshipMultiplicity.Many, typeof(Bashgah.Core_RolePermissions), true)]
+[assembly: EdmRelationshipAttribute("BashgahModel", "FK_Core_RolePermissions_Core_Roles", "Core_Roles", RelationshipMultiplicity.One, typeof(Bashgah.Core_Roles), "Core_RolePermissions", RelationshipMultiplicity.Many, typeof(Bashgah.Core_RolePermissions), true)]
+[assembly: EdmRelationshipAttribute("BashgahModel", "FK_Core_UserRoles_Core_Roles", "Core_Roles", RelationshipMultiplicity.One, typeof(Bashgah.Core_Roles), "Core_UserRoles", RelationshipMultiplicity.Many, typeof(Bashgah.Core_UserRoles), true)]
+[assembly: EdmRelationshipAttribute("BashgahModel", "FK_Core_UserRoles_Core_Users", "Core_Users", RelationshipMultiplicity.One, typeof(Bashgah.Core_Users), "Core_UserRoles", RelationshipMultiplicity.Many, typeof(Bashgah.Core_UserRoles), true)]
+[assembly: EdmRelationshipAttribute("BashgahModel", "FK_Dores_Persons", "Persons", RelationshipMultiplicity.One, typeof(Bashgah.Persons), "Dores", RelationshipMultiplicity.Many, typeof(Bashgah.Dores), true)]
+[assembly: EdmRelationshipAttribute("BashgahModel", "FK_HarkatChs_Harkats", "Harkats", RelationshipMultiplicity.One, typeof(Bashgah.Harkats), "HarkatChs", RelationshipMultiplicity.Many, typeof(Bashgah.HarkatChs), true)]
+[assembly: EdmRelationshipAttribute("BashgahModel", "FK_Payments_Pcomments", "Pcomments", RelationshipMultiplicity.One, typeof(Bashgah.Pcomments), "Payment", RelationshipMultiplicity.Many, typeof(Bashgah.Payments), true)]
+[assembly: EdmRelationshipAttribute("BashgahModel", "FK_Payments_Persons", "Persons", RelationshipMultiplicity.One, typeof(Bashgah.Persons), "Payments", RelationshipMultiplicity.Many, typeof(Bashgah.Payments), true)]
+[assembly: EdmRelationshipAttribute("BashgahModel", "FK_Persons_Mahals", "Mahals", RelationshipMultiplicity.One, typeof(Bashgah.Mahals), "Persons", RelationshipMultiplicity.Many, typeof(Bashgah.Persons), true)]
+[assembly: EdmRelationshipAttribute("BashgahModel", "FK_Persons_PersonType", "personTypes", RelationshipMultiplicity.One, typeof(Bashgah.personTypes), "Persons", RelationshipMultiplicity.Many, typeof(Bashgah.Persons), true)]
+[assembly: EdmRelationshipAttribute("BashgahModel", "FK_Register_shahriehs_Registers", "Register", RelationshipMultiplicity.One, typeof(Bashgah.Registers), "Register_shahriehs", RelationshipMultiplicity.Many, typeof(Bashgah.Register_shahriehs), true)]
+[assembly: EdmRelationshipAttribute("BashgahModel", "FK_Registers_Persons", "Persons", RelationshipMultiplicity.ZeroOrOne, typeof(Bashgah.Persons), "Registers", RelationshipMultiplicity.Many, typeof(Bashgah.Registers), true)]
+[assembly: EdmRelationshipAttribute("BashgahModel", "FK_Registers_Persons1", "Persons", RelationshipMultiplicity.ZeroOrOne, typeof(Bashgah.Persons), "Registers", RelationshipMultiplicity.Many, typeof(Bashgah.Registers), true)]
+[assembly: EdmRelationshipAttribute("BashgahModel", "FK_Registers_Reshtehs", "Reshtehs", RelationshipMultiplicity.ZeroOrOne, typeof(Bashgah.Reshtehs), "Register", RelationshipMultiplicity.Many, typeof(Bashgah.Registers), true)]
+[assembly: EdmRelationshipAttribute("BashgahModel", "FK_Sets_Dores", "Dore", RelationshipMultiplicity.One, typeof(Bashgah.Dores), "Sets", RelationshipMultiplicity.Many, typeof(Bashgah.Sets), true)]
+[assembly: EdmRelationshipAttribute("BashgahModel", "FK_Sets_Proteins", "Proteins", RelationshipMultiplicity.One, typeof(Bashgah.Proteins), "Sets", RelationshipMultiplicity.Many, typeof(Bashgah.Sets), true)]
+[assembly: EdmRelationshipAttribute("BashgahModel", "FK_ShahriehInfos_Reshtehs", "Reshtehs", RelationshipMultiplicity.ZeroOrOne, typeof(Bashgah.Reshtehs), "ShahriehInfos", RelationshipMultiplicity.Many, typeof(Bashgah.ShahriehInfos), true)]
+[assembly: EdmRelationshipAttribute("BashgahModel", "FK_Shdps_Pcomments", "Pcomments", RelationshipMultiplicity.ZeroOrOne, typeof(Bashgah.Pcomments), "Shdps", RelationshipMultiplicity.Many, typeof(Bashgah.Shdps), true)]
+[assembly: EdmRelationshipAttribute("BashgahModel", "FK_Shdps_Pcomments1", "Pcomments", RelationshipMultiplicity.ZeroOrOne, typeof(Bashgah.Pcomments), "Shdps", RelationshipMultiplicity.Many, typeof(Bashgah.Shdps), true)]
+[assembly: EdmRelationshipAttribute("BashgahModel", "FK_TamrinInfos_Persons", "Persons", RelationshipMultiplicity.One, typeof(Bashgah.Persons), "TamrinInfos", RelationshipMultiplicity.Many, typeof(Bashgah.TamrinInfos), true)]
+[assembly: EdmRelationshipAttribute("BashgahModel", "FK_Vorods_Persons", "Persons", RelationshipMultiplicity.One, typeof(Bashgah.Persons), "Vorods", RelationshipMultiplicity.Many, typeof(Bashgah.Vorods), true)]
+[assembly: EdmRelationshipAttribute("BashgahModel", "FK_barnameTamrins_HarkatChs", "HarkatChs", RelationshipMultiplicity.One, typeof(Bashgah.HarkatChs), "barnameTamrins", RelationshipMultiplicity.Many, typeof(Bashgah.barnameTamrins), true)]
+[assembly: EdmRelationshipAttribute("BashgahModel", "FK_barnameTamrins_TamrinInfos", "TamrinInfos", RelationshipMultiplicity.One, typeof(Bashgah.TamrinInfos), "barnameTamrins", RelationshipMultiplicity.Many, typeof(Bashgah.barnameTamrins), true)]
 
 namespace Bashgah
 {
@@ -9,7 +38,7 @@ namespace Bashgah
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    public partial class BashgahEntities : global::System.Data.Objects.ObjectContext
+    public partial class BashgahEntities : global::System.Data.Entity.Core.Objects.ObjectContext
     {
         #region Constructors
     
@@ -34,7 +63,7 @@ namespace Bashgah
         /// <summary>
         /// Initialize a new BashgahEntities object.
         /// </summary>
-        public BashgahEntities(global::System.Data.EntityClient.EntityConnection connection) : base(connection, "BashgahEntities")
+        public BashgahEntities(global::System.Data.Entity.Core.EntityClient.EntityConnection connection) : base(connection, "BashgahEntities")
         {
             this.ContextOptions.LazyLoadingEnabled = true;
             OnContextCreated();
@@ -53,7 +82,7 @@ namespace Bashgah
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<barnameTamrins> barnameTamrins
+        public global::System.Data.Entity.Core.Objects.ObjectSet<barnameTamrins> barnameTamrins
         {
             get
             {
@@ -64,12 +93,12 @@ namespace Bashgah
                 return _barnameTamrins;
             }
         }
-        private global::System.Data.Objects.ObjectSet<barnameTamrins> _barnameTamrins;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<barnameTamrins> _barnameTamrins;
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<HarkatChs> HarkatChs
+        public global::System.Data.Entity.Core.Objects.ObjectSet<HarkatChs> HarkatChs
         {
             get
             {
@@ -80,12 +109,12 @@ namespace Bashgah
                 return _HarkatChs;
             }
         }
-        private global::System.Data.Objects.ObjectSet<HarkatChs> _HarkatChs;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<HarkatChs> _HarkatChs;
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Harkats> Harkats
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Harkats> Harkats
         {
             get
             {
@@ -96,12 +125,12 @@ namespace Bashgah
                 return _Harkats;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Harkats> _Harkats;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Harkats> _Harkats;
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Mahals> Mahals
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Mahals> Mahals
         {
             get
             {
@@ -112,12 +141,12 @@ namespace Bashgah
                 return _Mahals;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Mahals> _Mahals;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Mahals> _Mahals;
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Pcomments> Pcomments
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Pcomments> Pcomments
         {
             get
             {
@@ -128,12 +157,12 @@ namespace Bashgah
                 return _Pcomments;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Pcomments> _Pcomments;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Pcomments> _Pcomments;
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Register_shahriehs> Register_shahriehs
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Register_shahriehs> Register_shahriehs
         {
             get
             {
@@ -144,12 +173,12 @@ namespace Bashgah
                 return _Register_shahriehs;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Register_shahriehs> _Register_shahriehs;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Register_shahriehs> _Register_shahriehs;
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Reshtehs> Reshtehs
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Reshtehs> Reshtehs
         {
             get
             {
@@ -160,12 +189,12 @@ namespace Bashgah
                 return _Reshtehs;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Reshtehs> _Reshtehs;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Reshtehs> _Reshtehs;
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<ShahriehInfos> ShahriehInfos
+        public global::System.Data.Entity.Core.Objects.ObjectSet<ShahriehInfos> ShahriehInfos
         {
             get
             {
@@ -176,12 +205,12 @@ namespace Bashgah
                 return _ShahriehInfos;
             }
         }
-        private global::System.Data.Objects.ObjectSet<ShahriehInfos> _ShahriehInfos;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<ShahriehInfos> _ShahriehInfos;
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<personTypes> personTypes
+        public global::System.Data.Entity.Core.Objects.ObjectSet<personTypes> personTypes
         {
             get
             {
@@ -192,12 +221,12 @@ namespace Bashgah
                 return _personTypes;
             }
         }
-        private global::System.Data.Objects.ObjectSet<personTypes> _personTypes;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<personTypes> _personTypes;
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Registers> Registers
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Registers> Registers
         {
             get
             {
@@ -208,12 +237,12 @@ namespace Bashgah
                 return _Registers;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Registers> _Registers;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Registers> _Registers;
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Payments> Payments
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Payments> Payments
         {
             get
             {
@@ -224,12 +253,12 @@ namespace Bashgah
                 return _Payments;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Payments> _Payments;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Payments> _Payments;
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Sets> Sets
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Sets> Sets
         {
             get
             {
@@ -240,12 +269,12 @@ namespace Bashgah
                 return _Sets;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Sets> _Sets;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Sets> _Sets;
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Dores> Dores
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Dores> Dores
         {
             get
             {
@@ -256,12 +285,12 @@ namespace Bashgah
                 return _Dores;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Dores> _Dores;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Dores> _Dores;
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Shdps> Shdps
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Shdps> Shdps
         {
             get
             {
@@ -272,12 +301,12 @@ namespace Bashgah
                 return _Shdps;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Shdps> _Shdps;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Shdps> _Shdps;
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Vorods> Vorods
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Vorods> Vorods
         {
             get
             {
@@ -288,12 +317,12 @@ namespace Bashgah
                 return _Vorods;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Vorods> _Vorods;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Vorods> _Vorods;
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Persons> Persons
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Persons> Persons
         {
             get
             {
@@ -304,12 +333,12 @@ namespace Bashgah
                 return _Persons;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Persons> _Persons;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Persons> _Persons;
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<TamrinInfos> TamrinInfos
+        public global::System.Data.Entity.Core.Objects.ObjectSet<TamrinInfos> TamrinInfos
         {
             get
             {
@@ -320,12 +349,12 @@ namespace Bashgah
                 return _TamrinInfos;
             }
         }
-        private global::System.Data.Objects.ObjectSet<TamrinInfos> _TamrinInfos;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<TamrinInfos> _TamrinInfos;
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<BodyInfos> BodyInfos
+        public global::System.Data.Entity.Core.Objects.ObjectSet<BodyInfos> BodyInfos
         {
             get
             {
@@ -336,12 +365,12 @@ namespace Bashgah
                 return _BodyInfos;
             }
         }
-        private global::System.Data.Objects.ObjectSet<BodyInfos> _BodyInfos;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<BodyInfos> _BodyInfos;
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Core_PermissionGroups> Core_PermissionGroups
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Core_PermissionGroups> Core_PermissionGroups
         {
             get
             {
@@ -352,12 +381,12 @@ namespace Bashgah
                 return _Core_PermissionGroups;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Core_PermissionGroups> _Core_PermissionGroups;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Core_PermissionGroups> _Core_PermissionGroups;
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Core_Permissions> Core_Permissions
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Core_Permissions> Core_Permissions
         {
             get
             {
@@ -368,12 +397,12 @@ namespace Bashgah
                 return _Core_Permissions;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Core_Permissions> _Core_Permissions;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Core_Permissions> _Core_Permissions;
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Core_RolePermissions> Core_RolePermissions
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Core_RolePermissions> Core_RolePermissions
         {
             get
             {
@@ -384,12 +413,12 @@ namespace Bashgah
                 return _Core_RolePermissions;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Core_RolePermissions> _Core_RolePermissions;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Core_RolePermissions> _Core_RolePermissions;
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Core_Roles> Core_Roles
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Core_Roles> Core_Roles
         {
             get
             {
@@ -400,12 +429,12 @@ namespace Bashgah
                 return _Core_Roles;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Core_Roles> _Core_Roles;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Core_Roles> _Core_Roles;
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Core_UserRoles> Core_UserRoles
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Core_UserRoles> Core_UserRoles
         {
             get
             {
@@ -416,12 +445,12 @@ namespace Bashgah
                 return _Core_UserRoles;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Core_UserRoles> _Core_UserRoles;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Core_UserRoles> _Core_UserRoles;
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Core_Users> Core_Users
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Core_Users> Core_Users
         {
             get
             {
@@ -432,12 +461,12 @@ namespace Bashgah
                 return _Core_Users;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Core_Users> _Core_Users;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Core_Users> _Core_Users;
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Proteins> Proteins
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Proteins> Proteins
         {
             get
             {
@@ -448,7 +477,7 @@ namespace Bashgah
                 return _Proteins;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Proteins> _Proteins;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Proteins> _Proteins;
 
         #endregion
         #region AddTo Methods
@@ -665,9 +694,9 @@ namespace Bashgah
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BashgahModel", Name="barnameTamrins")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BashgahModel", Name="barnameTamrins")]
     [global::System.Serializable()]
-    public partial class barnameTamrins : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class barnameTamrins : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -693,7 +722,7 @@ namespace Bashgah
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 barnameTamrinID
         {
             get
@@ -706,7 +735,7 @@ namespace Bashgah
                 {
                     OnbarnameTamrinIDChanging(value);
                     ReportPropertyChanging("barnameTamrinID");
-                    _barnameTamrinID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _barnameTamrinID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("barnameTamrinID");
                     OnbarnameTamrinIDChanged();
                 }
@@ -719,7 +748,7 @@ namespace Bashgah
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 tamrinInfoID
         {
@@ -731,7 +760,7 @@ namespace Bashgah
             {
                 OntamrinInfoIDChanging(value);
                 ReportPropertyChanging("tamrinInfoID");
-                _tamrinInfoID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _tamrinInfoID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("tamrinInfoID");
                 OntamrinInfoIDChanged();
             }
@@ -744,7 +773,7 @@ namespace Bashgah
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 harkatChID
         {
             get
@@ -755,7 +784,7 @@ namespace Bashgah
             {
                 OnharkatChIDChanging(value);
                 ReportPropertyChanging("harkatChID");
-                _harkatChID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _harkatChID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("harkatChID");
                 OnharkatChIDChanged();
             }
@@ -768,7 +797,7 @@ namespace Bashgah
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int32> rouz
         {
             get
@@ -779,7 +808,7 @@ namespace Bashgah
             {
                 OnrouzChanging(value);
                 ReportPropertyChanging("rouz");
-                _rouz = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _rouz = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("rouz");
                 OnrouzChanged();
             }
@@ -791,7 +820,7 @@ namespace Bashgah
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> shedat
         {
@@ -803,7 +832,7 @@ namespace Bashgah
             {
                 OnshedatChanging(value);
                 ReportPropertyChanging("shedat");
-                _shedat = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _shedat = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("shedat");
                 OnshedatChanged();
             }
@@ -815,7 +844,7 @@ namespace Bashgah
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string tekrar_set
         {
@@ -827,7 +856,7 @@ namespace Bashgah
             {
                 Ontekrar_setChanging(value);
                 ReportPropertyChanging("tekrar_set");
-                _tekrar_set = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _tekrar_set = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("tekrar_set");
                 Ontekrar_setChanged();
             }
@@ -846,16 +875,16 @@ namespace Bashgah
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BashgahModel", "FK_barnameTamrins_HarkatChs", "HarkatChs")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BashgahModel", "FK_barnameTamrins_HarkatChs", "HarkatChs")]
         public HarkatChs HarkatChs
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<HarkatChs>("BashgahModel.FK_barnameTamrins_HarkatChs", "HarkatChs").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<HarkatChs>("BashgahModel.FK_barnameTamrins_HarkatChs", "HarkatChs").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<HarkatChs>("BashgahModel.FK_barnameTamrins_HarkatChs", "HarkatChs").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<HarkatChs>("BashgahModel.FK_barnameTamrins_HarkatChs", "HarkatChs").Value = value;
             }
         }
         /// <summary>
@@ -863,17 +892,17 @@ namespace Bashgah
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<HarkatChs> HarkatChsReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<HarkatChs> HarkatChsReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<HarkatChs>("BashgahModel.FK_barnameTamrins_HarkatChs", "HarkatChs");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<HarkatChs>("BashgahModel.FK_barnameTamrins_HarkatChs", "HarkatChs");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<HarkatChs>("BashgahModel.FK_barnameTamrins_HarkatChs", "HarkatChs", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<HarkatChs>("BashgahModel.FK_barnameTamrins_HarkatChs", "HarkatChs", value);
                 }
             }
         }
@@ -884,16 +913,16 @@ namespace Bashgah
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BashgahModel", "FK_barnameTamrins_TamrinInfos", "TamrinInfos")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BashgahModel", "FK_barnameTamrins_TamrinInfos", "TamrinInfos")]
         public TamrinInfos TamrinInfos
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TamrinInfos>("BashgahModel.FK_barnameTamrins_TamrinInfos", "TamrinInfos").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TamrinInfos>("BashgahModel.FK_barnameTamrins_TamrinInfos", "TamrinInfos").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TamrinInfos>("BashgahModel.FK_barnameTamrins_TamrinInfos", "TamrinInfos").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TamrinInfos>("BashgahModel.FK_barnameTamrins_TamrinInfos", "TamrinInfos").Value = value;
             }
         }
         /// <summary>
@@ -901,17 +930,17 @@ namespace Bashgah
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<TamrinInfos> TamrinInfosReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<TamrinInfos> TamrinInfosReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TamrinInfos>("BashgahModel.FK_barnameTamrins_TamrinInfos", "TamrinInfos");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TamrinInfos>("BashgahModel.FK_barnameTamrins_TamrinInfos", "TamrinInfos");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<TamrinInfos>("BashgahModel.FK_barnameTamrins_TamrinInfos", "TamrinInfos", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<TamrinInfos>("BashgahModel.FK_barnameTamrins_TamrinInfos", "TamrinInfos", value);
                 }
             }
         }

@@ -9,8 +9,8 @@ namespace Bashgah
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BashgahModel", Name="Registers")]
-    public class Registers : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BashgahModel", Name="Registers")]
+    public class Registers : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -35,7 +35,7 @@ namespace Bashgah
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 registerID
         {
@@ -48,7 +48,7 @@ namespace Bashgah
                 if (_registerID != value)
                 {
                     ReportPropertyChanging("registerID");
-                    _registerID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _registerID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("registerID");
                 }
             }
@@ -58,7 +58,7 @@ namespace Bashgah
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> personID
         {
@@ -69,7 +69,7 @@ namespace Bashgah
             set
             {
                 ReportPropertyChanging("personID");
-                _personID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _personID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("personID");
             }
         }
@@ -78,7 +78,7 @@ namespace Bashgah
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> reshtehID
         {
@@ -89,7 +89,7 @@ namespace Bashgah
             set
             {
                 ReportPropertyChanging("reshtehID");
-                _reshtehID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _reshtehID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("reshtehID");
             }
         }
@@ -98,7 +98,7 @@ namespace Bashgah
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> morabiID
         {
@@ -109,7 +109,7 @@ namespace Bashgah
             set
             {
                 ReportPropertyChanging("morabiID");
-                _morabiID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _morabiID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("morabiID");
             }
         }
@@ -118,7 +118,7 @@ namespace Bashgah
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime startDate
         {
@@ -129,7 +129,7 @@ namespace Bashgah
             set
             {
                 ReportPropertyChanging("startDate");
-                _startDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _startDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("startDate");
             }
         }
@@ -138,7 +138,7 @@ namespace Bashgah
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime endDate
         {
@@ -149,7 +149,7 @@ namespace Bashgah
             set
             {
                 ReportPropertyChanging("endDate");
-                _endDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _endDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("endDate");
             }
         }
@@ -158,7 +158,7 @@ namespace Bashgah
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String days
         {
@@ -169,7 +169,7 @@ namespace Bashgah
             set
             {
                 ReportPropertyChanging("days");
-                _days = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _days = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("days");
             }
         }
@@ -178,7 +178,7 @@ namespace Bashgah
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> startTime
         {
@@ -189,7 +189,7 @@ namespace Bashgah
             set
             {
                 ReportPropertyChanging("startTime");
-                _startTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _startTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("startTime");
             }
         }
@@ -198,7 +198,7 @@ namespace Bashgah
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> endTime
         {
@@ -209,7 +209,7 @@ namespace Bashgah
             set
             {
                 ReportPropertyChanging("endTime");
-                _endTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _endTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("endTime");
             }
         }
@@ -222,21 +222,21 @@ namespace Bashgah
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BashgahModel", "FK_Register_shahriehs_Registers", "Register_shahriehs")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BashgahModel", "FK_Register_shahriehs_Registers", "Register_shahriehs")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Register_shahriehs> Register_shahriehs
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Register_shahriehs> Register_shahriehs
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Register_shahriehs>("BashgahModel.FK_Register_shahriehs_Registers", "Register_shahriehs");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Register_shahriehs>("BashgahModel.FK_Register_shahriehs_Registers", "Register_shahriehs");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Register_shahriehs>("BashgahModel.FK_Register_shahriehs_Registers", "Register_shahriehs", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Register_shahriehs>("BashgahModel.FK_Register_shahriehs_Registers", "Register_shahriehs", value);
                 }
             }
         }
@@ -244,7 +244,7 @@ namespace Bashgah
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BashgahModel", "FK_Registers_Reshtehs", "Reshtehs")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BashgahModel", "FK_Registers_Reshtehs", "Reshtehs")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -252,11 +252,11 @@ namespace Bashgah
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Reshtehs>("BashgahModel.FK_Registers_Reshtehs", "Reshtehs").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Reshtehs>("BashgahModel.FK_Registers_Reshtehs", "Reshtehs").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Reshtehs>("BashgahModel.FK_Registers_Reshtehs", "Reshtehs").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Reshtehs>("BashgahModel.FK_Registers_Reshtehs", "Reshtehs").Value = value;
             }
         }
         /// <summary>
@@ -264,17 +264,17 @@ namespace Bashgah
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Reshtehs> ReshtehReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Reshtehs> ReshtehReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Reshtehs>("BashgahModel.FK_Registers_Reshtehs", "Reshtehs");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Reshtehs>("BashgahModel.FK_Registers_Reshtehs", "Reshtehs");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Reshtehs>("BashgahModel.FK_Registers_Reshtehs", "Reshtehs", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Reshtehs>("BashgahModel.FK_Registers_Reshtehs", "Reshtehs", value);
                 }
             }
         }
@@ -282,7 +282,7 @@ namespace Bashgah
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BashgahModel", "FK_Registers_Persons", "Persons")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BashgahModel", "FK_Registers_Persons", "Persons")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -290,11 +290,11 @@ namespace Bashgah
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Persons>("BashgahModel.FK_Registers_Persons", "Persons").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Persons>("BashgahModel.FK_Registers_Persons", "Persons").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Persons>("BashgahModel.FK_Registers_Persons", "Persons").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Persons>("BashgahModel.FK_Registers_Persons", "Persons").Value = value;
             }
         }
         /// <summary>
@@ -302,17 +302,17 @@ namespace Bashgah
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Persons> PersonsReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Persons> PersonsReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Persons>("BashgahModel.FK_Registers_Persons", "Persons");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Persons>("BashgahModel.FK_Registers_Persons", "Persons");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Persons>("BashgahModel.FK_Registers_Persons", "Persons", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Persons>("BashgahModel.FK_Registers_Persons", "Persons", value);
                 }
             }
         }
@@ -320,7 +320,7 @@ namespace Bashgah
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BashgahModel", "FK_Registers_Persons1", "Persons")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BashgahModel", "FK_Registers_Persons1", "Persons")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -328,11 +328,11 @@ namespace Bashgah
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Persons>("BashgahModel.FK_Registers_Persons1", "Persons").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Persons>("BashgahModel.FK_Registers_Persons1", "Persons").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Persons>("BashgahModel.FK_Registers_Persons1", "Persons").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Persons>("BashgahModel.FK_Registers_Persons1", "Persons").Value = value;
             }
         }
         /// <summary>
@@ -340,17 +340,17 @@ namespace Bashgah
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Persons> Persons1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Persons> Persons1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Persons>("BashgahModel.FK_Registers_Persons1", "Persons");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Persons>("BashgahModel.FK_Registers_Persons1", "Persons");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Persons>("BashgahModel.FK_Registers_Persons1", "Persons", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Persons>("BashgahModel.FK_Registers_Persons1", "Persons", value);
                 }
             }
         }
@@ -364,8 +364,8 @@ namespace Bashgah
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BashgahModel", Name="Reshtehs")]
-    public class Reshtehs : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BashgahModel", Name="Reshtehs")]
+    public class Reshtehs : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -388,7 +388,7 @@ namespace Bashgah
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 reshtehID
         {
@@ -401,7 +401,7 @@ namespace Bashgah
                 if (_reshtehID != value)
                 {
                     ReportPropertyChanging("reshtehID");
-                    _reshtehID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _reshtehID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("reshtehID");
                 }
             }
@@ -411,7 +411,7 @@ namespace Bashgah
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String reshtehName
         {
@@ -422,7 +422,7 @@ namespace Bashgah
             set
             {
                 ReportPropertyChanging("reshtehName");
-                _reshtehName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _reshtehName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("reshtehName");
             }
         }
@@ -435,21 +435,21 @@ namespace Bashgah
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BashgahModel", "FK_ShahriehInfos_Reshtehs", "ShahriehInfos")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BashgahModel", "FK_ShahriehInfos_Reshtehs", "ShahriehInfos")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<ShahriehInfos> ShahriehInfos
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<ShahriehInfos> ShahriehInfos
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ShahriehInfos>("BashgahModel.FK_ShahriehInfos_Reshtehs", "ShahriehInfos");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ShahriehInfos>("BashgahModel.FK_ShahriehInfos_Reshtehs", "ShahriehInfos");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ShahriehInfos>("BashgahModel.FK_ShahriehInfos_Reshtehs", "ShahriehInfos", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ShahriehInfos>("BashgahModel.FK_ShahriehInfos_Reshtehs", "ShahriehInfos", value);
                 }
             }
         }
@@ -457,21 +457,21 @@ namespace Bashgah
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BashgahModel", "FK_Registers_Reshtehs", "Register")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BashgahModel", "FK_Registers_Reshtehs", "Register")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Registers> Registers
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Registers> Registers
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Registers>("BashgahModel.FK_Registers_Reshtehs", "Register");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Registers>("BashgahModel.FK_Registers_Reshtehs", "Register");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Registers>("BashgahModel.FK_Registers_Reshtehs", "Register", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Registers>("BashgahModel.FK_Registers_Reshtehs", "Register", value);
                 }
             }
         }
@@ -485,8 +485,8 @@ namespace Bashgah
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BashgahModel", Name="Sets")]
-    public class Sets : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BashgahModel", Name="Sets")]
+    public class Sets : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -513,7 +513,7 @@ namespace Bashgah
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 setID
         {
@@ -526,7 +526,7 @@ namespace Bashgah
                 if (_setID != value)
                 {
                     ReportPropertyChanging("setID");
-                    _setID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _setID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("setID");
                 }
             }
@@ -536,7 +536,7 @@ namespace Bashgah
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 proteinID
         {
@@ -547,7 +547,7 @@ namespace Bashgah
             set
             {
                 ReportPropertyChanging("proteinID");
-                _proteinID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _proteinID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("proteinID");
             }
         }
@@ -556,7 +556,7 @@ namespace Bashgah
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 Charge
         {
@@ -567,7 +567,7 @@ namespace Bashgah
             set
             {
                 ReportPropertyChanging("Charge");
-                _Charge = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Charge = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Charge");
             }
         }
@@ -576,7 +576,7 @@ namespace Bashgah
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 doreID
         {
@@ -587,7 +587,7 @@ namespace Bashgah
             set
             {
                 ReportPropertyChanging("doreID");
-                _doreID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _doreID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("doreID");
             }
         }
@@ -600,7 +600,7 @@ namespace Bashgah
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BashgahModel", "FK_Sets_Dores", "Dore")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BashgahModel", "FK_Sets_Dores", "Dore")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -608,11 +608,11 @@ namespace Bashgah
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Dores>("BashgahModel.FK_Sets_Dores", "Dore").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Dores>("BashgahModel.FK_Sets_Dores", "Dore").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Dores>("BashgahModel.FK_Sets_Dores", "Dore").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Dores>("BashgahModel.FK_Sets_Dores", "Dore").Value = value;
             }
         }
         /// <summary>
@@ -620,17 +620,17 @@ namespace Bashgah
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Dores> DoreReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Dores> DoreReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Dores>("BashgahModel.FK_Sets_Dores", "Dore");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Dores>("BashgahModel.FK_Sets_Dores", "Dore");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Dores>("BashgahModel.FK_Sets_Dores", "Dore", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Dores>("BashgahModel.FK_Sets_Dores", "Dore", value);
                 }
             }
         }
@@ -638,7 +638,7 @@ namespace Bashgah
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BashgahModel", "FK_Sets_Proteins", "Proteins")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BashgahModel", "FK_Sets_Proteins", "Proteins")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -646,11 +646,11 @@ namespace Bashgah
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Proteins>("BashgahModel.FK_Sets_Proteins", "Proteins").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Proteins>("BashgahModel.FK_Sets_Proteins", "Proteins").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Proteins>("BashgahModel.FK_Sets_Proteins", "Proteins").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Proteins>("BashgahModel.FK_Sets_Proteins", "Proteins").Value = value;
             }
         }
         /// <summary>
@@ -658,17 +658,17 @@ namespace Bashgah
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Proteins> ProteinsReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Proteins> ProteinsReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Proteins>("BashgahModel.FK_Sets_Proteins", "Proteins");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Proteins>("BashgahModel.FK_Sets_Proteins", "Proteins");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Proteins>("BashgahModel.FK_Sets_Proteins", "Proteins", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Proteins>("BashgahModel.FK_Sets_Proteins", "Proteins", value);
                 }
             }
         }
@@ -682,8 +682,8 @@ namespace Bashgah
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BashgahModel", Name="ShahriehInfos")]
-    public class ShahriehInfos : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BashgahModel", Name="ShahriehInfos")]
+    public class ShahriehInfos : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -704,7 +704,7 @@ namespace Bashgah
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 shahriehInfoID
         {
@@ -717,7 +717,7 @@ namespace Bashgah
                 if (_shahriehInfoID != value)
                 {
                     ReportPropertyChanging("shahriehInfoID");
-                    _shahriehInfoID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _shahriehInfoID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("shahriehInfoID");
                 }
             }
@@ -727,7 +727,7 @@ namespace Bashgah
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> reshtehID
         {
@@ -738,7 +738,7 @@ namespace Bashgah
             set
             {
                 ReportPropertyChanging("reshtehID");
-                _reshtehID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _reshtehID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("reshtehID");
             }
         }
@@ -747,7 +747,7 @@ namespace Bashgah
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int64> shahriehSabet
         {
@@ -758,7 +758,7 @@ namespace Bashgah
             set
             {
                 ReportPropertyChanging("shahriehSabet");
-                _shahriehSabet = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _shahriehSabet = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("shahriehSabet");
             }
         }
@@ -767,7 +767,7 @@ namespace Bashgah
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int64> shahriehKhososi
         {
@@ -778,7 +778,7 @@ namespace Bashgah
             set
             {
                 ReportPropertyChanging("shahriehKhososi");
-                _shahriehKhososi = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _shahriehKhososi = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("shahriehKhososi");
             }
         }
@@ -787,7 +787,7 @@ namespace Bashgah
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> barnameTaghzieh
         {
@@ -798,7 +798,7 @@ namespace Bashgah
             set
             {
                 ReportPropertyChanging("barnameTaghzieh");
-                _barnameTaghzieh = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _barnameTaghzieh = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("barnameTaghzieh");
             }
         }
@@ -807,7 +807,7 @@ namespace Bashgah
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> barnameKhososi
         {
@@ -818,7 +818,7 @@ namespace Bashgah
             set
             {
                 ReportPropertyChanging("barnameKhososi");
-                _barnameKhososi = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _barnameKhososi = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("barnameKhososi");
             }
         }
@@ -831,7 +831,7 @@ namespace Bashgah
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BashgahModel", "FK_ShahriehInfos_Reshtehs", "Reshtehs")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BashgahModel", "FK_ShahriehInfos_Reshtehs", "Reshtehs")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -839,11 +839,11 @@ namespace Bashgah
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Reshtehs>("BashgahModel.FK_ShahriehInfos_Reshtehs", "Reshtehs").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Reshtehs>("BashgahModel.FK_ShahriehInfos_Reshtehs", "Reshtehs").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Reshtehs>("BashgahModel.FK_ShahriehInfos_Reshtehs", "Reshtehs").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Reshtehs>("BashgahModel.FK_ShahriehInfos_Reshtehs", "Reshtehs").Value = value;
             }
         }
         /// <summary>
@@ -851,17 +851,17 @@ namespace Bashgah
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Reshtehs> ReshtehsReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Reshtehs> ReshtehsReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Reshtehs>("BashgahModel.FK_ShahriehInfos_Reshtehs", "Reshtehs");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Reshtehs>("BashgahModel.FK_ShahriehInfos_Reshtehs", "Reshtehs");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Reshtehs>("BashgahModel.FK_ShahriehInfos_Reshtehs", "Reshtehs", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Reshtehs>("BashgahModel.FK_ShahriehInfos_Reshtehs", "Reshtehs", value);
                 }
             }
         }
@@ -875,8 +875,8 @@ namespace Bashgah
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BashgahModel", Name="Shdps")]
-    public class Shdps : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BashgahModel", Name="Shdps")]
+    public class Shdps : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -897,7 +897,7 @@ namespace Bashgah
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 shdpID
         {
@@ -910,7 +910,7 @@ namespace Bashgah
                 if (_shdpID != value)
                 {
                     ReportPropertyChanging("shdpID");
-                    _shdpID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _shdpID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("shdpID");
                 }
             }
@@ -920,7 +920,7 @@ namespace Bashgah
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> Shahrieh
         {
@@ -931,7 +931,7 @@ namespace Bashgah
             set
             {
                 ReportPropertyChanging("Shahrieh");
-                _Shahrieh = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Shahrieh = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Shahrieh");
             }
         }
@@ -940,7 +940,7 @@ namespace Bashgah
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> Dore
         {
@@ -951,7 +951,7 @@ namespace Bashgah
             set
             {
                 ReportPropertyChanging("Dore");
-                _Dore = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Dore = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Dore");
             }
         }
@@ -964,7 +964,7 @@ namespace Bashgah
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BashgahModel", "FK_Shdps_Pcomments", "Pcomments")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BashgahModel", "FK_Shdps_Pcomments", "Pcomments")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -972,11 +972,11 @@ namespace Bashgah
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Pcomments>("BashgahModel.FK_Shdps_Pcomments", "Pcomments").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Pcomments>("BashgahModel.FK_Shdps_Pcomments", "Pcomments").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Pcomments>("BashgahModel.FK_Shdps_Pcomments", "Pcomments").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Pcomments>("BashgahModel.FK_Shdps_Pcomments", "Pcomments").Value = value;
             }
         }
         /// <summary>
@@ -984,17 +984,17 @@ namespace Bashgah
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Pcomments> PcommentsReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Pcomments> PcommentsReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Pcomments>("BashgahModel.FK_Shdps_Pcomments", "Pcomments");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Pcomments>("BashgahModel.FK_Shdps_Pcomments", "Pcomments");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Pcomments>("BashgahModel.FK_Shdps_Pcomments", "Pcomments", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Pcomments>("BashgahModel.FK_Shdps_Pcomments", "Pcomments", value);
                 }
             }
         }
@@ -1002,7 +1002,7 @@ namespace Bashgah
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BashgahModel", "FK_Shdps_Pcomments1", "Pcomments")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BashgahModel", "FK_Shdps_Pcomments1", "Pcomments")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -1010,11 +1010,11 @@ namespace Bashgah
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Pcomments>("BashgahModel.FK_Shdps_Pcomments1", "Pcomments").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Pcomments>("BashgahModel.FK_Shdps_Pcomments1", "Pcomments").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Pcomments>("BashgahModel.FK_Shdps_Pcomments1", "Pcomments").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Pcomments>("BashgahModel.FK_Shdps_Pcomments1", "Pcomments").Value = value;
             }
         }
         /// <summary>
@@ -1022,17 +1022,17 @@ namespace Bashgah
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Pcomments> Pcomments1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Pcomments> Pcomments1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Pcomments>("BashgahModel.FK_Shdps_Pcomments1", "Pcomments");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Pcomments>("BashgahModel.FK_Shdps_Pcomments1", "Pcomments");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Pcomments>("BashgahModel.FK_Shdps_Pcomments1", "Pcomments", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Pcomments>("BashgahModel.FK_Shdps_Pcomments1", "Pcomments", value);
                 }
             }
         }

@@ -155,7 +155,7 @@ namespace Bashgah
             harkatNameColumn.MinWidth = 300;
             harkatNameColumn.Name = "harkatName";
             harkatNameColumn.Width = 300;
-            harkatChsColumn.DataType = typeof(System.Data.Objects.DataClasses.EntityCollection<Bashgah.HarkatChs>);
+            harkatChsColumn.DataType = typeof(System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Bashgah.HarkatChs>);
             harkatChsColumn.EnableExpressionEditor = false;
             harkatChsColumn.FieldName = "HarkatChs";
             harkatChsColumn.HeaderText = "HarkatChs";

@@ -3,8 +3,8 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Bashgah;
-using System.Data.Objects.DataClasses;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
+using System.Data.Entity.Core.Objects;
 using Bashgah.Forms;
 
 namespace Bashgah

@@ -2,8 +2,8 @@ namespace Bashgah
 {
     [global::System.Serializable]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BashgahModel", Name="HarkatChs")]
-    public class HarkatChs : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BashgahModel", Name="HarkatChs")]
+    public class HarkatChs : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -26,7 +26,7 @@ namespace Bashgah
         #region Primitive Properties
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 harkatChID
         {
             get
@@ -38,7 +38,7 @@ namespace Bashgah
                 if (_harkatChID != value)
                 {
                     ReportPropertyChanging("harkatChID");
-                    _harkatChID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _harkatChID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("harkatChID");
                 }
             }
@@ -46,7 +46,7 @@ namespace Bashgah
         private global::System.Int32 _harkatChID;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 harkatID
         {
             get
@@ -56,14 +56,14 @@ namespace Bashgah
             set
             {
                 ReportPropertyChanging("harkatID");
-                _harkatID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _harkatID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("harkatID");
             }
         }
         private global::System.Int32 _harkatID;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String harkatChName
         {
             get
@@ -73,7 +73,7 @@ namespace Bashgah
             set
             {
                 ReportPropertyChanging("harkatChName");
-                _harkatChName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _harkatChName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("harkatChName");
             }
         }
@@ -85,18 +85,18 @@ namespace Bashgah
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BashgahModel", "FK_barnameTamrins_HarkatChs", "barnameTamrins")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::Bashgah.barnameTamrins> barnameTamrins
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BashgahModel", "FK_barnameTamrins_HarkatChs", "barnameTamrins")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Bashgah.barnameTamrins> barnameTamrins
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Bashgah.barnameTamrins>("BashgahModel.FK_barnameTamrins_HarkatChs", "barnameTamrins");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Bashgah.barnameTamrins>("BashgahModel.FK_barnameTamrins_HarkatChs", "barnameTamrins");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Bashgah.barnameTamrins>("BashgahModel.FK_barnameTamrins_HarkatChs", "barnameTamrins", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Bashgah.barnameTamrins>("BashgahModel.FK_barnameTamrins_HarkatChs", "barnameTamrins", value);
                 }
             }
         }
@@ -104,31 +104,31 @@ namespace Bashgah
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BashgahModel", "FK_HarkatChs_Harkats", "Harkats")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BashgahModel", "FK_HarkatChs_Harkats", "Harkats")]
         public global::Bashgah.Harkats Harkats
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Bashgah.Harkats>("BashgahModel.FK_HarkatChs_Harkats", "Harkats").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Bashgah.Harkats>("BashgahModel.FK_HarkatChs_Harkats", "Harkats").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Bashgah.Harkats>("BashgahModel.FK_HarkatChs_Harkats", "Harkats").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Bashgah.Harkats>("BashgahModel.FK_HarkatChs_Harkats", "Harkats").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::Bashgah.Harkats> HarkatsReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::Bashgah.Harkats> HarkatsReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Bashgah.Harkats>("BashgahModel.FK_HarkatChs_Harkats", "Harkats");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Bashgah.Harkats>("BashgahModel.FK_HarkatChs_Harkats", "Harkats");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::Bashgah.Harkats>("BashgahModel.FK_HarkatChs_Harkats", "Harkats", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::Bashgah.Harkats>("BashgahModel.FK_HarkatChs_Harkats", "Harkats", value);
                 }
             }
         }
@@ -138,8 +138,8 @@ namespace Bashgah
     
     [global::System.Serializable]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BashgahModel", Name="Harkats")]
-    public class Harkats : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BashgahModel", Name="Harkats")]
+    public class Harkats : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -160,7 +160,7 @@ namespace Bashgah
         #region Primitive Properties
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 harkatID
         {
             get
@@ -172,7 +172,7 @@ namespace Bashgah
                 if (_harkatID != value)
                 {
                     ReportPropertyChanging("harkatID");
-                    _harkatID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _harkatID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("harkatID");
                 }
             }
@@ -180,7 +180,7 @@ namespace Bashgah
         private global::System.Int32 _harkatID;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String harkatName
         {
             get
@@ -190,7 +190,7 @@ namespace Bashgah
             set
             {
                 ReportPropertyChanging("harkatName");
-                _harkatName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _harkatName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("harkatName");
             }
         }
@@ -202,18 +202,18 @@ namespace Bashgah
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BashgahModel", "FK_HarkatChs_Harkats", "HarkatChs")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::Bashgah.HarkatChs> HarkatChs
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BashgahModel", "FK_HarkatChs_Harkats", "HarkatChs")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Bashgah.HarkatChs> HarkatChs
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Bashgah.HarkatChs>("BashgahModel.FK_HarkatChs_Harkats", "HarkatChs");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Bashgah.HarkatChs>("BashgahModel.FK_HarkatChs_Harkats", "HarkatChs");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Bashgah.HarkatChs>("BashgahModel.FK_HarkatChs_Harkats", "HarkatChs", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Bashgah.HarkatChs>("BashgahModel.FK_HarkatChs_Harkats", "HarkatChs", value);
                 }
             }
         }
@@ -223,8 +223,8 @@ namespace Bashgah
     
     [global::System.Serializable]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BashgahModel", Name="Mahals")]
-    public class Mahals : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BashgahModel", Name="Mahals")]
+    public class Mahals : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -245,7 +245,7 @@ namespace Bashgah
         #region Primitive Properties
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 mahalID
         {
             get
@@ -257,7 +257,7 @@ namespace Bashgah
                 if (_mahalID != value)
                 {
                     ReportPropertyChanging("mahalID");
-                    _mahalID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _mahalID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("mahalID");
                 }
             }
@@ -265,7 +265,7 @@ namespace Bashgah
         private global::System.Int32 _mahalID;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String mahalName
         {
             get
@@ -275,7 +275,7 @@ namespace Bashgah
             set
             {
                 ReportPropertyChanging("mahalName");
-                _mahalName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _mahalName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("mahalName");
             }
         }
@@ -287,18 +287,18 @@ namespace Bashgah
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BashgahModel", "FK_Persons_Mahals", "Persons")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::Bashgah.Persons> Persons
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BashgahModel", "FK_Persons_Mahals", "Persons")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Bashgah.Persons> Persons
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Bashgah.Persons>("BashgahModel.FK_Persons_Mahals", "Persons");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Bashgah.Persons>("BashgahModel.FK_Persons_Mahals", "Persons");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Bashgah.Persons>("BashgahModel.FK_Persons_Mahals", "Persons", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Bashgah.Persons>("BashgahModel.FK_Persons_Mahals", "Persons", value);
                 }
             }
         }
@@ -308,8 +308,8 @@ namespace Bashgah
     
     [global::System.Serializable]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BashgahModel", Name="Payments")]
-    public class Payments : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BashgahModel", Name="Payments")]
+    public class Payments : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -336,7 +336,7 @@ namespace Bashgah
         #region Primitive Properties
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 paymentID
         {
             get
@@ -348,7 +348,7 @@ namespace Bashgah
                 if (_paymentID != value)
                 {
                     ReportPropertyChanging("paymentID");
-                    _paymentID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _paymentID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("paymentID");
                 }
             }
@@ -356,7 +356,7 @@ namespace Bashgah
         private global::System.Int32 _paymentID;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 personID
         {
             get
@@ -366,14 +366,14 @@ namespace Bashgah
             set
             {
                 ReportPropertyChanging("personID");
-                _personID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _personID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("personID");
             }
         }
         private global::System.Int32 _personID;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 pCommentID
         {
             get
@@ -383,14 +383,14 @@ namespace Bashgah
             set
             {
                 ReportPropertyChanging("pCommentID");
-                _pCommentID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _pCommentID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("pCommentID");
             }
         }
         private global::System.Int32 _pCommentID;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> dateSabt
         {
             get
@@ -400,14 +400,14 @@ namespace Bashgah
             set
             {
                 ReportPropertyChanging("dateSabt");
-                _dateSabt = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _dateSabt = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("dateSabt");
             }
         }
         private global::System.Nullable<global::System.DateTime> _dateSabt;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String comment
         {
             get
@@ -417,14 +417,14 @@ namespace Bashgah
             set
             {
                 ReportPropertyChanging("comment");
-                _comment = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _comment = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("comment");
             }
         }
         private global::System.String _comment;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int64 amountBed
         {
             get
@@ -434,14 +434,14 @@ namespace Bashgah
             set
             {
                 ReportPropertyChanging("amountBed");
-                _amountBed = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _amountBed = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("amountBed");
             }
         }
         private global::System.Int64 _amountBed;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int64 amountBes
         {
             get
@@ -451,7 +451,7 @@ namespace Bashgah
             set
             {
                 ReportPropertyChanging("amountBes");
-                _amountBes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _amountBes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("amountBes");
             }
         }
@@ -463,62 +463,62 @@ namespace Bashgah
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BashgahModel", "FK_Payments_Pcomments", "Pcomments")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BashgahModel", "FK_Payments_Pcomments", "Pcomments")]
         public global::Bashgah.Pcomments Pcomment
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Bashgah.Pcomments>("BashgahModel.FK_Payments_Pcomments", "Pcomments").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Bashgah.Pcomments>("BashgahModel.FK_Payments_Pcomments", "Pcomments").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Bashgah.Pcomments>("BashgahModel.FK_Payments_Pcomments", "Pcomments").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Bashgah.Pcomments>("BashgahModel.FK_Payments_Pcomments", "Pcomments").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::Bashgah.Pcomments> PcommentReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::Bashgah.Pcomments> PcommentReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Bashgah.Pcomments>("BashgahModel.FK_Payments_Pcomments", "Pcomments");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Bashgah.Pcomments>("BashgahModel.FK_Payments_Pcomments", "Pcomments");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::Bashgah.Pcomments>("BashgahModel.FK_Payments_Pcomments", "Pcomments", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::Bashgah.Pcomments>("BashgahModel.FK_Payments_Pcomments", "Pcomments", value);
                 }
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BashgahModel", "FK_Payments_Persons", "Persons")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BashgahModel", "FK_Payments_Persons", "Persons")]
         public global::Bashgah.Persons Persons
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Bashgah.Persons>("BashgahModel.FK_Payments_Persons", "Persons").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Bashgah.Persons>("BashgahModel.FK_Payments_Persons", "Persons").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Bashgah.Persons>("BashgahModel.FK_Payments_Persons", "Persons").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Bashgah.Persons>("BashgahModel.FK_Payments_Persons", "Persons").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::Bashgah.Persons> PersonsReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::Bashgah.Persons> PersonsReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Bashgah.Persons>("BashgahModel.FK_Payments_Persons", "Persons");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Bashgah.Persons>("BashgahModel.FK_Payments_Persons", "Persons");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::Bashgah.Persons>("BashgahModel.FK_Payments_Persons", "Persons", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::Bashgah.Persons>("BashgahModel.FK_Payments_Persons", "Persons", value);
                 }
             }
         }
@@ -527,9 +527,9 @@ namespace Bashgah
     }
     
     [global::System.Serializable]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BashgahModel", Name="Pcomments")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BashgahModel", Name="Pcomments")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class Pcomments : global::System.Data.Objects.DataClasses.EntityObject
+    public class Pcomments : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -552,7 +552,7 @@ namespace Bashgah
         #region Primitive Properties
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 pCommentID
         {
             get
@@ -564,7 +564,7 @@ namespace Bashgah
                 if (_pCommentID != value)
                 {
                     ReportPropertyChanging("pCommentID");
-                    _pCommentID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _pCommentID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("pCommentID");
                 }
             }
@@ -572,7 +572,7 @@ namespace Bashgah
         private global::System.Int32 _pCommentID;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String pComment
         {
             get
@@ -582,14 +582,14 @@ namespace Bashgah
             set
             {
                 ReportPropertyChanging("pComment");
-                _pComment = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _pComment = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("pComment");
             }
         }
         private global::System.String _pComment;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 paymentType
         {
             get
@@ -599,7 +599,7 @@ namespace Bashgah
             set
             {
                 ReportPropertyChanging("paymentType");
-                _paymentType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _paymentType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("paymentType");
             }
         }
@@ -611,18 +611,18 @@ namespace Bashgah
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BashgahModel", "FK_Payments_Pcomments", "Payment")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::Bashgah.Payments> Payments
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BashgahModel", "FK_Payments_Pcomments", "Payment")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Bashgah.Payments> Payments
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Bashgah.Payments>("BashgahModel.FK_Payments_Pcomments", "Payment");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Bashgah.Payments>("BashgahModel.FK_Payments_Pcomments", "Payment");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Bashgah.Payments>("BashgahModel.FK_Payments_Pcomments", "Payment", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Bashgah.Payments>("BashgahModel.FK_Payments_Pcomments", "Payment", value);
                 }
             }
         }
@@ -630,18 +630,18 @@ namespace Bashgah
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BashgahModel", "FK_Shdps_Pcomments", "Shdps")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::Bashgah.Shdps> Shdps
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BashgahModel", "FK_Shdps_Pcomments", "Shdps")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Bashgah.Shdps> Shdps
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Bashgah.Shdps>("BashgahModel.FK_Shdps_Pcomments", "Shdps");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Bashgah.Shdps>("BashgahModel.FK_Shdps_Pcomments", "Shdps");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Bashgah.Shdps>("BashgahModel.FK_Shdps_Pcomments", "Shdps", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Bashgah.Shdps>("BashgahModel.FK_Shdps_Pcomments", "Shdps", value);
                 }
             }
         }
@@ -649,18 +649,18 @@ namespace Bashgah
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BashgahModel", "FK_Shdps_Pcomments1", "Shdps")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::Bashgah.Shdps> Shdps1
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BashgahModel", "FK_Shdps_Pcomments1", "Shdps")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Bashgah.Shdps> Shdps1
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Bashgah.Shdps>("BashgahModel.FK_Shdps_Pcomments1", "Shdps");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Bashgah.Shdps>("BashgahModel.FK_Shdps_Pcomments1", "Shdps");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Bashgah.Shdps>("BashgahModel.FK_Shdps_Pcomments1", "Shdps", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Bashgah.Shdps>("BashgahModel.FK_Shdps_Pcomments1", "Shdps", value);
                 }
             }
         }

@@ -1,6 +1,7 @@
 #region
 
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Bashgah.Classes;
 using Bashgah.Properties;
@@ -364,6 +365,26 @@ namespace Bashgah
             RefreshData();
         }
 
+        private void RefreshData()
+        {
+            paymentsBindingSource.DataSource = (from p in DataContext.Context.Payments
+                                                join pe in DataContext.Context.Persons on p.personID equals pe.personID
+                                                join pc in DataContext.Context.Pcomments on p.pCommentID equals pc.pCommentID
+                                                select new PaymentsClass
+                                                {
+                                                    PaymentId = p.paymentID,
+                                                    PersonId = p.personID,
+                                                    PcommentId = p.pCommentID,
+                                                    AmountBed = p.amountBed,
+                                                    AmountBes = p.amountBes,
+                                                    Comment = p.comment,
+                                                    DateSabt = p.dateSabt,
+                                                    FullName = pe.fName + " " + pe.lName,
+                                                    PComment = pc.pComment
+                                                }).ToList();
+            grdPayments.Refresh();
+        }
+
         private void btnChap_Click(object sender, EventArgs e)
         {
             ChapPayments p= new ChapPayments();
@@ -397,18 +418,7 @@ namespace Bashgah
                     BedBes = _pBinfo,
                     PersonId = objPaymnetClass.PersonId
                 };
-                // The copy is never attached to the context, so the SaveChanges in ShowEdit does
-                // not persist edits made to it here.
-                Payments objNewData = new Payments
-                {
-                    personID = objPaymnetClass.PersonId,
-                    amountBed = objPaymnetClass.AmountBed,
-                    amountBes = objPaymnetClass.AmountBes,
-                    comment = objPaymnetClass.Comment,
-                    dateSabt = objPaymnetClass.DateSabt,
-                    paymentID = objPaymnetClass.PaymentId,
-                    pCommentID = objPaymnetClass.PcommentId
-                };
+                Payments objNewData = DataContext.Context.Payments.First(p => p.paymentID == objPaymnetClass.PaymentId);
                 ShowEdit(objNewData, false, objPaymentEditFormEdit);
             }
         }

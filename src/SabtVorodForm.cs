@@ -121,6 +121,16 @@ namespace Bashgah
             }
         }
 
+        private void LoadBed()
+        {
+            var payments = from pa in DataContext.Context.Payments
+                           where pa.personID == this.PersonId
+                           select pa;
+            long bed = payments.Sum(pa => (long?)pa.amountBed) ?? 0;
+            long bes = payments.Sum(pa => (long?)pa.amountBes) ?? 0;
+            this.lblBed.Text = string.Format("{0:#,0 ریال}", bed - bes);
+        }
+
         private void btnEnter_Click(object sender, EventArgs e)
         {
             var vo = new Vorods()

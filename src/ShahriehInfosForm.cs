@@ -22,7 +22,7 @@ namespace Bashgah
         {
             // StoreWins overwrites tracked entities with database values, so edits that failed to
             // save or were cancelled do not linger in the shared context.
-            DataContext.Context.Refresh(System.Data.Objects.RefreshMode.StoreWins, DataContext.Context.ShahriehInfos);
+            DataContext.Context.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, DataContext.Context.ShahriehInfos);
             List<ShahriehInfos> theList = (from sh in DataContext.Context.ShahriehInfos select sh).ToList();
             shahriehInfosBindingSource.DataSource = theList;
             this.grdShahriehInfo.Refresh();

@@ -1,0 +1,87 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Telerik.WinControls.UI;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Bashgah.Tests
+{
+    /// <summary>Drives the program's forms as a user would: clicks, typing, rows and answers to dialogs.</summary>
+    static class Ui
+    {
+        public static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+        }
+
+        /// <summary>Clicks a button or a toolbar button by its name.</summary>
+        public static void Click(Form form, string name)
+        {
+            var item = Field<object>(form, name);
+            if (item is ToolStripItem) ((ToolStripItem)item).PerformClick();
+            else ((Button)item).PerformClick();
+        }
+
+        public static void Type(Form form, string name, string text)
+        {
+            var box = Field<Control>(form, name);
+            box.Focus();
+            box.Text = text;
+            form.ValidateChildren();
+        }
+
+        public static DataGridView Grid(RadGridView grid)
+        {
+            return grid.Controls.OfType<DataGridView>().Single();
+        }
+
+        /// <summary>The texts the grid shows, a row a string with its cells joined by '|'.</summary>
+        public static string[] Rows(RadGridView grid)
+        {
+            return Grid(grid).Rows.Cast<DataGridViewRow>()
+                .Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value))).ToArray();
+        }
+
+        /// <summary>Makes current the row that shows this text.</summary>
+        public static void Select(RadGridView grid, string text)
+        {
+            var rows = Grid(grid).Rows.Cast<DataGridViewRow>();
+            Grid(grid).CurrentCell = rows.First(r => r.Cells.Cast<DataGridViewCell>().Any(c => text.Equals(c.Value))).Cells[0];
+        }
+
+        /// <summary>Once a form that matches shows, a timer on the UI thread hands it to answer.</summary>
+        public static void WhenShown(Func<Form, bool> match, Action<Form> answer)
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && match(f));
+                if (form == null) return;
+                timer.Stop();
+                timer.Dispose();
+                answer(form);
+            };
+            timer.Start();
+        }
+
+        public static void WhenShown<T>(Action<T> answer) where T : Form
+        {
+            WhenShown(f => f is T, f => answer((T)f));
+        }
+
+        /// <summary>Answers the next message box with this result, and keeps its text.</summary>
+        public static Func<string> AnswerMessage(DialogResult result)
+        {
+            string text = null;
+            WhenShown(f => f.GetType().Name.Contains("MessageBox"), f =>
+            {
+                text = string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)) + " " + f.Text;
+                f.DialogResult = result;
+            });
+            return () => text;
+        }
+    }
+}
