@@ -325,7 +325,6 @@ namespace Bashgah
             // cmbPcomment
             // 
             this.cmbPcomment.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.paymentsBindingSource, "pCommentID", true));
-            this.cmbPcomment.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.paymentsBindingSource, "pCommentID", true));
             this.cmbPcomment.DataSource = this.pcommentsBindingSource;
             this.cmbPcomment.DisplayMember = "pComment";
             this.cmbPcomment.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;

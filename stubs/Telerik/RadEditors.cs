@@ -40,7 +40,10 @@ namespace Telerik.WinControls.UI
         public void EndInit() { }
     }
 
-    /// <summary>A date picker; a MinDate below the lowest date it can show is taken as that date.</summary>
+    /// <summary>
+    /// A date picker; a MinDate below the lowest date it can show is taken as that date, and a Text
+    /// in any date format of the culture sets the date.
+    /// </summary>
     public class RadDateTimePicker : DateTimePicker, ISupportInitialize
     {
         public DateTime NullDate { get; set; }
@@ -49,6 +52,16 @@ namespace Telerik.WinControls.UI
         {
             get { return base.MinDate; }
             set { base.MinDate = value < DateTimePicker.MinimumDateTime ? DateTimePicker.MinimumDateTime : value; }
+        }
+
+        public override string Text
+        {
+            get { return base.Text; }
+            set
+            {
+                DateTime date;
+                if (DateTime.TryParse(value, out date)) Value = date;
+            }
         }
 
         public DateTime? NullableValue

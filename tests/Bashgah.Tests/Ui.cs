@@ -25,12 +25,20 @@ namespace Bashgah.Tests
             else ((Button)item).PerformClick();
         }
 
+        /// <summary>Types into a box and leaves it, so its bindings take the text.</summary>
         public static void Type(Form form, string name, string text)
         {
             var box = Field<Control>(form, name);
-            box.Focus();
             box.Text = text;
-            form.ValidateChildren();
+            foreach (Binding binding in box.DataBindings) binding.WriteValue();
+        }
+
+        /// <summary>Chooses an item of a combo box and leaves it.</summary>
+        public static void Choose(Form form, string name, int index)
+        {
+            var box = Field<ComboBox>(form, name);
+            box.SelectedIndex = index;
+            foreach (Binding binding in box.DataBindings) binding.WriteValue();
         }
 
         public static DataGridView Grid(RadGridView grid)
@@ -78,7 +86,7 @@ namespace Bashgah.Tests
             string text = null;
             WhenShown(f => f.GetType().Name.Contains("MessageBox"), f =>
             {
-                text = string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)) + " " + f.Text;
+                text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f) + " " + f.Text;
                 f.DialogResult = result;
             });
             return () => text;
