@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using Xunit;
@@ -23,7 +24,13 @@ namespace Bashgah.Tests
             var item = Field<object>(form, name);
             if (item is ToolStripItem) ((ToolStripItem)item).PerformClick();
             else ((Button)item).PerformClick();
+            var failure = _failure;
+            _failure = null;
+            if (failure != null) ExceptionDispatchInfo.Capture(failure).Throw();
         }
+
+        /// <summary>What failed in the answer to a dialog; the dialog is closed and the click that opened it throws it.</summary>
+        static Exception _failure;
 
         /// <summary>Types into a box and leaves it, so its bindings take the text.</summary>
         public static void Type(Form form, string name, string text)
@@ -70,7 +77,15 @@ namespace Bashgah.Tests
                 if (form == null) return;
                 timer.Stop();
                 timer.Dispose();
-                answer(form);
+                try
+                {
+                    answer(form);
+                }
+                catch (Exception failure)
+                {
+                    _failure = _failure ?? failure;
+                    form.Close();
+                }
             };
             timer.Start();
         }

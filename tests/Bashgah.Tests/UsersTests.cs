@@ -1,0 +1,90 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Telerik.WinControls.UI;
+using ValidationComponents;
+using Xunit;
+
+namespace Bashgah.Tests
+{
+    public class UsersTests
+    {
+        static void Fill(EditUserForm edit, string name, string password, string repeat, string email)
+        {
+            Ui.Type(edit, "usernameTextBox", name);
+            Ui.Type(edit, "passwordTextBox", password);
+            Ui.Type(edit, "textBox1", repeat);
+            Ui.Type(edit, "emailTextBox", email);
+        }
+
+        [Fact]
+        public void A_user_is_added_with_a_role_then_edited()
+        {
+            var name = "user" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            var roles = new BashgahEntities().Core_Roles.OrderBy(r => r.RoleID).Select(r => r.RoleID).ToList();
+            var form = new UsersForm();
+            form.Show();
+            Ui.WhenShown<EditUserForm>(edit =>
+            {
+                Fill(edit, name, "secret", "secret", "a@club.ir");
+                Ui.Choose(edit, "cmbRoles", 1);
+                Ui.AnswerMessage(DialogResult.OK);
+                Ui.Click(edit, "btnOk");
+            });
+            Ui.Click(form, "btnAdd");
+            var grid = Ui.Field<RadGridView>(form, "grdUsers");
+            Assert.Contains(name + "|a@club.ir", Ui.Rows(grid));
+
+            object roleShown = null;
+            Ui.Select(grid, name);
+            Ui.WhenShown<EditUserForm>(edit =>
+            {
+                roleShown = edit.cmbRoles.SelectedValue;
+                Ui.Type(edit, "emailTextBox", "b@club.ir");
+                Ui.Choose(edit, "cmbRoles", 0);
+                Ui.AnswerMessage(DialogResult.OK);
+                Ui.Click(edit, "btnOk");
+            });
+            Ui.Click(form, "btnEdit");
+            form.Close();
+
+            Assert.Equal(roles[1], roleShown);
+            var db = new BashgahEntities();
+            var user = db.Core_Users.Single(u => u.Username == name);
+            Assert.Equal("b@club.ir", user.Email);
+            Assert.Equal(roles[0], db.Core_UserRoles.Single(ur => ur.UserID == user.UserID).RoleID);
+        }
+
+        [Fact]
+        public void A_taken_name_an_empty_email_or_differing_passwords_keep_the_dialog_open()
+        {
+            var taken = "user" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            var db = new BashgahEntities();
+            db.Core_Users.AddObject(new Core_Users { Username = taken, Password = "x", Email = "x@club.ir" });
+            db.SaveChanges();
+            var cases = new[]
+            {
+                new[] { taken, "pw", "pw", "c@club.ir", "customValidator2" },
+                new[] { "new" + taken, "pw", "pw", "", "rEmail" },
+                new[] { "new" + taken, "pw", "other", "c@club.ir", "customValidator1" }
+            };
+            var results = cases.Select(c => "").ToArray();
+            Ui.WhenShown<EditUserForm>(edit =>
+            {
+                for (int i = 0; i < cases.Length; i++)
+                {
+                    Fill(edit, cases[i][0], cases[i][1], cases[i][2], cases[i][3]);
+                    Ui.Click(edit, "btnOk");
+                    results[i] = edit.DialogResult + " " + Ui.Field<BaseValidator>(edit, cases[i][4]).IsValid;
+                }
+                Ui.Click(edit, "btnCancel");
+            });
+            var form = new EditUserForm { AddingUser = true };
+            form.core_UsersBindingSource.DataSource = new Core_Users();
+            form.ShowDialog();
+
+            Assert.All(results, r => Assert.Equal("None False", r));
+            Assert.Equal(1, new BashgahEntities().Core_Users.Count(u => u.Username == taken || u.Username == "new" + taken));
+        }
+    }
+}
