@@ -9,9 +9,9 @@ using Stimulsoft.Report.Engine;
 
 namespace Stimulsoft.Report
 {
-    public enum StiReportUnitType { Centimeters, HundredthsOfInch, Inches, Millimeters }
+    public enum StiReportUnitType { Inches }
 
-    public enum StiReportLanguageType { CSharp, VB }
+    public enum StiReportLanguageType { CSharp }
 
     public class StiReport : Component
     {
@@ -54,5 +54,5 @@ namespace Stimulsoft.Report
 
 namespace Stimulsoft.Report.Engine
 {
-    public enum StiEngineVersion { EngineV1, EngineV2 }
+    public enum StiEngineVersion { EngineV2 }
 }

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace Telerik.WinControls.UI
 {
-    public enum MaskType { None, Numeric, Standard }
+    public enum MaskType { None, Numeric }
 
     /// <summary>A text box whose Value follows its Text both ways; a numeric mask takes digits only.</summary>
     public class RadMaskedEditBox : TextBox, ISupportInitialize

@@ -12,7 +12,7 @@ using Telerik.WinControls.UI.Localization;
 
 namespace Telerik.WinControls.UI
 {
-    public enum GridAggregateFunction { Sum, Count, Min, Max, Avg }
+    public enum GridAggregateFunction { Sum }
 
     public class GridViewDataColumn
     {
@@ -39,7 +39,7 @@ namespace Telerik.WinControls.UI
             return item;
         }
 
-        public string Format(object value)
+        public string FormatValue(object value)
         {
             if (value == null) return "";
             return string.IsNullOrEmpty(FormatString) ? value.ToString() : string.Format(FormatString, value);
@@ -74,17 +74,8 @@ namespace Telerik.WinControls.UI
 
         internal string Evaluate(GridViewDataColumn column, IList<object> items)
         {
-            var values = items.Select(column.GetValue).Where(v => v != null).Select(Convert.ToDecimal).ToList();
-            object result;
-            switch (Aggregate)
-            {
-                case GridAggregateFunction.Count: result = values.Count; break;
-                case GridAggregateFunction.Min: result = values.Count == 0 ? 0 : values.Min(); break;
-                case GridAggregateFunction.Max: result = values.Count == 0 ? 0 : values.Max(); break;
-                case GridAggregateFunction.Avg: result = values.Count == 0 ? 0 : values.Average(); break;
-                default: result = values.Sum(); break;
-            }
-            return string.IsNullOrEmpty(FormatString) ? result.ToString() : string.Format(FormatString, result);
+            var sum = items.Select(column.GetValue).Where(v => v != null).Sum(v => Convert.ToDecimal(v));
+            return string.IsNullOrEmpty(FormatString) ? sum.ToString() : string.Format(FormatString, sum);
         }
     }
 
@@ -236,7 +227,7 @@ namespace Telerik.WinControls.UI
             _grid.Rows.Clear();
             foreach (var item in MasterTemplate.Items())
             {
-                var texts = columns.Select(c => c.Format(c.GetValue(item))).ToArray();
+                var texts = columns.Select(c => c.FormatValue(c.GetValue(item))).ToArray();
                 if (!PassesFilter(texts)) continue;
                 _rows.Add(item);
                 _grid.Rows.Add(texts);

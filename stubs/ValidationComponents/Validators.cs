@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 namespace ValidationComponents
 {
-    public enum ValidationDataType { String, Integer, Double, Date }
+    public enum ValidationDataType { Integer }
 
     public abstract class BaseValidator : Component
     {
@@ -85,21 +85,9 @@ namespace ValidationComponents
 
         protected override bool EvaluateIsValid()
         {
-            var text = ControlToValidate.Text.Trim();
-            switch (Type)
-            {
-                case ValidationDataType.Integer:
-                case ValidationDataType.Double:
-                    double value;
-                    return double.TryParse(text, out value)
-                           && value >= double.Parse(MinimumValue) && value <= double.Parse(MaximumValue);
-                case ValidationDataType.Date:
-                    DateTime date;
-                    return DateTime.TryParse(text, out date)
-                           && date >= DateTime.Parse(MinimumValue) && date <= DateTime.Parse(MaximumValue);
-                default:
-                    return string.CompareOrdinal(text, MinimumValue) >= 0 && string.CompareOrdinal(text, MaximumValue) <= 0;
-            }
+            long value;
+            return long.TryParse(ControlToValidate.Text.Trim(), out value)
+                   && value >= long.Parse(MinimumValue) && value <= long.Parse(MaximumValue);
         }
     }
 }
