@@ -27,6 +27,9 @@ namespace Bashgah.Tests
             Ui.Type(form, "harkatNameTextBox", "لغو " + first);
             Ui.Click(form, "btnCancel");
             Ui.Select(Ui.Field<Telerik.WinControls.UI.RadGridView>(form, "grdHarkats"), second);
+            Ui.AnswerMessage(DialogResult.No);
+            Ui.Click(form, "btnDelete");
+            Assert.Contains(second, new BashgahEntities().Harkats.Select(h => h.harkatName).ToList());
             Ui.AnswerMessage(DialogResult.Yes);
             Ui.Click(form, "btnDelete");
             form.Close();
