@@ -318,13 +318,7 @@ namespace Npgsql.EntityFramework
 
         string Update(DbUpdateCommandTree tree)
         {
-            var sets = Sets(tree.SetClauses).Select(s => s.Key + " = " + s.Value).ToList();
-            if (sets.Count == 0)
-            {
-                // Nothing to change but a check that the row is there: set its key to itself.
-                var key = Quote(((EntityType)tree.Target.VariableType.EdmType).KeyMembers[0].Name);
-                sets.Add(key + " = " + Quote(tree.Target.VariableName) + "." + key);
-            }
+            var sets = Sets(tree.SetClauses).Select(s => s.Key + " = " + s.Value);
             return "UPDATE " + TableOf(tree.Target.Expression) + " AS " + Quote(tree.Target.VariableName) + " SET " + string.Join(", ", sets)
                    + " WHERE " + Scalar(tree.Predicate) + Returning(tree.Returning);
         }

@@ -180,13 +180,11 @@ namespace Telerik.WinControls.UI
 
         public List<GridViewRowInfo> SelectedRows
         {
-            get { return CurrentRow == null ? new List<GridViewRowInfo>() : new List<GridViewRowInfo> { CurrentRow }; }
-        }
-
-        public override void Refresh()
-        {
-            Rebuild();
-            base.Refresh();
+            get
+            {
+                var current = CurrentRow;
+                return current == null ? new List<GridViewRowInfo>() : new List<GridViewRowInfo> { current };
+            }
         }
 
         public void BeginInit() { _initializing = true; }
