@@ -21,6 +21,7 @@ namespace Bashgah
             bindingSource1.DataSource = DataContext.Context.Core_Roles
                 .Select(r => r).ToList();
             cmbRoles.Refresh();
+            cmbRoles.SelectedIndex = bindingSource1.Position;
             if (AddingUser == false && RolId != -1)
             {
                 cmbRoles.SelectedValue = RolId;

@@ -18,12 +18,20 @@ namespace Bashgah.Tests
         }
 
         [Fact]
-        public void A_user_is_added_with_a_role_then_edited()
+        public void Users_are_added_with_the_role_shown_or_chosen_then_edited()
         {
+            var first = "user" + Guid.NewGuid().ToString("N").Substring(0, 10);
             var name = "user" + Guid.NewGuid().ToString("N").Substring(0, 10);
             var roles = new BashgahEntities().Core_Roles.OrderBy(r => r.RoleID).Select(r => r.RoleID).ToList();
             var form = new UsersForm();
             form.Show();
+            Ui.WhenShown<EditUserForm>(edit =>
+            {
+                Fill(edit, first, "secret", "secret", "f@club.ir");
+                Ui.AnswerMessage(DialogResult.OK);
+                Ui.Click(edit, "btnOk");
+            });
+            Ui.Click(form, "btnAdd");
             Ui.WhenShown<EditUserForm>(edit =>
             {
                 Fill(edit, name, "secret", "secret", "a@club.ir");
@@ -33,6 +41,7 @@ namespace Bashgah.Tests
             });
             Ui.Click(form, "btnAdd");
             var grid = Ui.Field<RadGridView>(form, "grdUsers");
+            Assert.Contains(first + "|f@club.ir", Ui.Rows(grid));
             Assert.Contains(name + "|a@club.ir", Ui.Rows(grid));
 
             object roleShown = null;
@@ -50,6 +59,8 @@ namespace Bashgah.Tests
 
             Assert.Equal(roles[1], roleShown);
             var db = new BashgahEntities();
+            var firstUser = db.Core_Users.Single(u => u.Username == first);
+            Assert.Equal(roles[0], db.Core_UserRoles.Single(ur => ur.UserID == firstUser.UserID).RoleID);
             var user = db.Core_Users.Single(u => u.Username == name);
             Assert.Equal("b@club.ir", user.Email);
             Assert.Equal(roles[0], db.Core_UserRoles.Single(ur => ur.UserID == user.UserID).RoleID);
