@@ -72,10 +72,6 @@ namespace Bashgah
                 MessageBox.Show("اطلاعات با موفقیت ثبت شد", Properties.Resources.ProgramName);
                 Close();
             }
-            else
-            {
-                DialogResult = DialogResult.None;
-            }
         }
 
         private void customValidator1_OnValidate(object sender, EventArgs e)

@@ -79,22 +79,27 @@ namespace Bashgah.Tests
                 new[] { "new" + taken, "pw", "pw", "", "rEmail" },
                 new[] { "new" + taken, "pw", "other", "c@club.ir", "customValidator1" }
             };
-            var results = cases.Select(c => "").ToArray();
-            Ui.WhenShown<EditUserForm>(edit =>
+            var results = cases.Select(c => "closed").ToArray();
+            // Each case on its own tick: a dialog that closed after a refused OK leaves the rest unanswered.
+            Action<int> answer = null;
+            answer = i => Ui.WhenShown<EditUserForm>(edit =>
             {
-                for (int i = 0; i < cases.Length; i++)
+                if (i == cases.Length)
                 {
-                    Fill(edit, cases[i][0], cases[i][1], cases[i][2], cases[i][3]);
-                    Ui.Click(edit, "btnOk");
-                    results[i] = edit.DialogResult + " " + Ui.Field<BaseValidator>(edit, cases[i][4]).IsValid;
+                    Ui.Click(edit, "btnCancel");
+                    return;
                 }
-                Ui.Click(edit, "btnCancel");
+                Fill(edit, cases[i][0], cases[i][1], cases[i][2], cases[i][3]);
+                Ui.Click(edit, "btnOk");
+                results[i] = "open " + Ui.Field<BaseValidator>(edit, cases[i][4]).IsValid;
+                answer(i + 1);
             });
+            answer(0);
             var form = new EditUserForm { AddingUser = true };
             form.core_UsersBindingSource.DataSource = new Core_Users();
             form.ShowDialog();
 
-            Assert.All(results, r => Assert.Equal("None False", r));
+            Assert.All(results, r => Assert.Equal("open False", r));
             Assert.Equal(1, new BashgahEntities().Core_Users.Count(u => u.Username == taken || u.Username == "new" + taken));
         }
     }
