@@ -80,10 +80,11 @@ namespace Bashgah.Tests
                 new[] { "new" + taken, "pw", "other", "c@club.ir", "customValidator1" }
             };
             var results = cases.Select(c => "closed").ToArray();
-            // Each case on its own tick: a dialog that closed after a refused OK leaves the rest unanswered.
+            // Each refused OK is followed by a tick that must still find the dialog open.
             Action<int> answer = null;
             answer = i => Ui.WhenShown<EditUserForm>(edit =>
             {
+                if (i > 0) results[i - 1] = "open " + results[i - 1];
                 if (i == cases.Length)
                 {
                     Ui.Click(edit, "btnCancel");
@@ -91,7 +92,7 @@ namespace Bashgah.Tests
                 }
                 Fill(edit, cases[i][0], cases[i][1], cases[i][2], cases[i][3]);
                 Ui.Click(edit, "btnOk");
-                results[i] = "open " + Ui.Field<BaseValidator>(edit, cases[i][4]).IsValid;
+                results[i] = Ui.Field<BaseValidator>(edit, cases[i][4]).IsValid.ToString();
                 answer(i + 1);
             });
             answer(0);
