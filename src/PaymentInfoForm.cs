@@ -359,6 +359,10 @@ namespace Bashgah
             else
             {
                 objNewForm.paymentsBindingSource.CancelEdit();
+                // An edited payment is tracked by the shared context: the cancelled values go back
+                // to the saved ones, so no later save stores them.
+                if (!addingPayment)
+                    DataContext.Context.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, objNewData);
 
             }
             //Refresh grid
@@ -406,16 +410,16 @@ namespace Bashgah
             {
                 PaymentsClass objPaymnetClass = (PaymentsClass) grdPayments.CurrentRow.DataBoundItem;
                 // Direction is inferred from the row, not the toolbar toggle: a positive AmountBed
-                // sets 1, while a zero or negative value falls back to 0. This also overwrites the
-                // toggle's value, so a following add uses it even though the button's checked
-                // state is unchanged.
+                // sets 1, while a zero or negative value falls back to 0. The toggle's value is
+                // left as the button shows it for a following add.
+                int bedBes;
                 if (objPaymnetClass.AmountBed > 0)
-                    _pBinfo = 1;
+                    bedBes = 1;
                 else
-                    _pBinfo = 0;
+                    bedBes = 0;
                 PaymentEditForm objPaymentEditFormEdit = new PaymentEditForm
                 {
-                    BedBes = _pBinfo,
+                    BedBes = bedBes,
                     PersonId = objPaymnetClass.PersonId
                 };
                 Payments objNewData = DataContext.Context.Payments.First(p => p.paymentID == objPaymnetClass.PaymentId);

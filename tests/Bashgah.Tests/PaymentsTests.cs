@@ -121,6 +121,38 @@ namespace Bashgah.Tests
         }
 
         [Fact]
+        public void A_cancelled_edit_is_not_saved_and_the_next_add_follows_the_toggle()
+        {
+            var person = Data.NewPerson("کامران");
+            var paid = Data.NewPayment(person, 500000, 0, "خرید " + person.lName);
+            var form = new PaymentInfoForm();
+            form.Show();
+            Ui.Select(Ui.Field<RadGridView>(form, "grdPayments"), paid.comment);
+            Ui.WhenShown<PaymentEditForm>(edit =>
+            {
+                Ui.Type(edit, "txtBed", "999000");
+                Ui.Click(edit, "btnCancel");
+            });
+            Ui.Click(form, "btnEdit");
+            Ui.WhenShown<PaymentEditForm>(edit =>
+            {
+                Assert.Equal(0, edit.BedBes);
+                PickMember(person);
+                Ui.Click(edit, "btnSearch");
+                Ui.Type(edit, "txtBes", "130000");
+                Ui.Type(edit, "commentTextBox", "پس از لغو");
+                Ui.Choose(edit, "cmbPcomment", 0);
+                Ui.Click(edit, "btnOk");
+            });
+            Ui.Click(form, "btnAdd");
+            form.Close();
+
+            var db = new BashgahEntities();
+            Assert.Equal(500000L, db.Payments.Single(p => p.paymentID == paid.paymentID).amountBed);
+            Assert.Equal(130000L, db.Payments.Single(p => p.personID == person.personID && p.comment == "پس از لغو").amountBes);
+        }
+
+        [Fact]
         public void Print_shows_the_report_with_the_programs_title()
         {
             var form = new PaymentInfoForm();
