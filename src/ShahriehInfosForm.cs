@@ -71,8 +71,8 @@ namespace Bashgah
                 if (dr == DialogResult.Yes)
                 {
                     ShahriehInfos objDeletedItem = (ShahriehInfos)grdShahriehInfo.CurrentRow.DataBoundItem;
-                    // The entity is marked deleted before saving; if SaveChanges throws, it stays
-                    // marked in the shared context.
+                    // The entity is marked deleted before saving; if SaveChanges throws, it is
+                    // detached from the shared context and the grid reloads from the database.
                     DataContext.Context.ShahriehInfos.DeleteObject(objDeletedItem);
                     try
                     {
@@ -81,7 +81,9 @@ namespace Bashgah
                     }
                     catch
                     {
+                        DataContext.Context.Detach(objDeletedItem);
                         MessageBox.Show(Properties.Resources.NO_Delete_payam, Properties.Resources.ProgramName);
+                        RefreshData();
                     }
                 }
             }
@@ -104,6 +106,8 @@ namespace Bashgah
             }
             catch
             {
+                // Nothing of the failed entry stays pending in the shared context for later saves.
+                DataContext.Context.Detach(objSavedItem);
                 MessageBox.Show(Properties.Resources.No_Sabt, Properties.Resources.ProgramName);
             }
             // Runs even when saving failed, so the panel closes and the grid reloads from the

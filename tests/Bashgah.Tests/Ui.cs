@@ -67,8 +67,8 @@ namespace Bashgah.Tests
             Grid(grid).CurrentCell = rows.First(r => r.Cells.Cast<DataGridViewCell>().Any(c => text.Equals(c.Value))).Cells[0];
         }
 
-        /// <summary>Once a form that matches shows, a timer on the UI thread hands it to answer.</summary>
-        public static void WhenShown(Func<Form, bool> match, Action<Form> answer)
+        /// <summary>Once a form that matches shows, a timer on the UI thread hands it to answer; disposing the timer stops the wait.</summary>
+        public static Timer WhenShown(Func<Form, bool> match, Action<Form> answer)
         {
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
@@ -88,6 +88,7 @@ namespace Bashgah.Tests
                 }
             };
             timer.Start();
+            return timer;
         }
 
         public static void WhenShown<T>(Action<T> answer) where T : Form
