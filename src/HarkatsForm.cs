@@ -89,7 +89,16 @@ namespace Bashgah
             // An edited exercise is already tracked by the context, so only a new one is added.
             if (_addingHarkat)
                 DataContext.Context.Harkats.AddObject(objNewHarkat);
-            DataContext.Context.SaveChanges();
+            try
+            {
+                DataContext.Context.SaveChanges();
+            }
+            catch
+            {
+                // Nothing of the failed exercise stays pending in the shared context for later saves.
+                DataContext.Context.Detach(objNewHarkat);
+                MessageBox.Show(Bashgah.Properties.Resources.No_Sabt, Bashgah.Properties.Resources.ProgramName);
+            }
             RefreshData();
             groupBox1.Enabled = false;
         }

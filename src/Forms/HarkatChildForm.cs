@@ -57,7 +57,15 @@ namespace Bashgah.Forms
             HarkatChs objHarkatCh = (HarkatChs)harkatChsBindingSource.DataSource;
             if (_addingHarkatCh)
                 DataContext.Context.HarkatChs.AddObject(objHarkatCh);
-            DataContext.Context.SaveChanges();
+            try
+            {
+                DataContext.Context.SaveChanges();
+            }
+            catch
+            {
+                DataContext.Context.Detach(objHarkatCh);
+                MessageBox.Show(Bashgah.Properties.Resources.No_Sabt, Bashgah.Properties.Resources.ProgramName);
+            }
             RefreshData();
             groupBox1.Enabled = false;
         }

@@ -40,5 +40,38 @@ namespace Bashgah.Tests
             Assert.DoesNotContain(second, names);
             Assert.DoesNotContain("لغو " + first, names);
         }
+
+        [Fact]
+        public void A_nameless_exercise_or_sub_exercise_is_refused_and_the_next_one_is_saved()
+        {
+            string exercise = "شنا " + Guid.NewGuid(), subExercise = "شنا سوئدی " + Guid.NewGuid();
+            var form = new HarkatsForm();
+            form.Show();
+            Ui.Click(form, "btnAdd");
+            var refused = Ui.AnswerMessage(DialogResult.OK);
+            Ui.Click(form, "btnOK");
+            Assert.Contains(Bashgah.Properties.Resources.No_Sabt, refused());
+            Ui.Click(form, "btnAdd");
+            Ui.Type(form, "harkatNameTextBox", exercise);
+            Ui.Click(form, "btnOK");
+            Ui.Select(Ui.Field<Telerik.WinControls.UI.RadGridView>(form, "grdHarkats"), exercise);
+            Ui.WhenShown<Bashgah.Forms.HarkatChildForm>(child =>
+            {
+                Ui.Click(child, "btnAdd");
+                var childRefused = Ui.AnswerMessage(DialogResult.OK);
+                Ui.Click(child, "btnOK");
+                Assert.Contains(Bashgah.Properties.Resources.No_Sabt, childRefused());
+                Ui.Click(child, "btnAdd");
+                Ui.Type(child, "harkatChNameTextBox", subExercise);
+                Ui.Click(child, "btnOK");
+                child.Close();
+            });
+            Ui.Click(form, "btnAddZir");
+            form.Close();
+
+            var db = new BashgahEntities();
+            Assert.Equal(1, db.Harkats.Count(h => h.harkatName == exercise));
+            Assert.Equal(1, db.HarkatChs.Count(h => h.harkatChName == subExercise));
+        }
     }
 }
