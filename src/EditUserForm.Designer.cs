@@ -175,7 +175,7 @@ namespace Bashgah
             // 
             // textBox1
             // 
-            this.textBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.core_UsersBindingSource, "Password", true));
+            this.textBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.core_UsersBindingSource, "Password", true, System.Windows.Forms.DataSourceUpdateMode.Never));
             this.textBox1.Location = new System.Drawing.Point(76, 107);
             this.textBox1.Name = "textBox1";
             this.textBox1.RightToLeft = System.Windows.Forms.RightToLeft.No;
