@@ -45,6 +45,11 @@ namespace Bashgah
                 }
                 catch
                 {
+                    // No role is saved for a user that was not saved; the list reloads what is stored.
+                    DataContext.Context.Detach(objNewUser);
+                    MessageBox.Show(Properties.Resources.No_Sabt, Properties.Resources.ProgramName);
+                    Close();
+                    return;
                 }
 
                 if (AddingUser)
@@ -63,6 +68,11 @@ namespace Bashgah
                         .Where(ur => ur.UserID == objNewUser.UserID)
                         .DefaultIfEmpty()
                         .First();
+                    if (objUserRole == null)
+                    {
+                        objUserRole = new Core_UserRoles { UserID = objNewUser.UserID };
+                        DataContext.Context.Core_UserRoles.AddObject(objUserRole);
+                    }
 
                     objUserRole.RoleID = Convert.ToInt32(cmbRoles.SelectedValue);
                 }

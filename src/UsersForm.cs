@@ -21,6 +21,8 @@ namespace Bashgah
 
         private void RefreshData()
         {
+            // StoreWins puts back what a cancelled or failed edit left in the shared context.
+            DataContext.Context.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, DataContext.Context.Core_Users);
             core_UsersBindingSource.DataSource = (from u in DataContext.Context.Core_Users select u).ToList();
             grdUsers.Refresh();
         }

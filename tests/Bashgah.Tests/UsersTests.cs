@@ -103,5 +103,68 @@ namespace Bashgah.Tests
             Assert.All(results, r => Assert.Equal("open False", r));
             Assert.Equal(1, new BashgahEntities().Core_Users.Count(u => u.Username == taken || u.Username == "new" + taken));
         }
+
+        [Fact]
+        public void A_user_without_a_role_a_cancelled_edit_and_a_user_deleted_elsewhere_are_handled()
+        {
+            var suffix = Guid.NewGuid().ToString("N").Substring(0, 10);
+            var db = new BashgahEntities();
+            var roles = db.Core_Roles.OrderBy(r => r.RoleID).Select(r => r.RoleID).ToList();
+            var noRole = new Core_Users { Username = "norole" + suffix, Password = "x", Email = "n@club.ir" };
+            var gone = new Core_Users { Username = "gone" + suffix, Password = "x", Email = "g@club.ir" };
+            db.Core_Users.AddObject(noRole);
+            db.Core_Users.AddObject(gone);
+            db.SaveChanges();
+            db.Core_UserRoles.AddObject(new Core_UserRoles { UserID = gone.UserID, RoleID = roles[0] });
+            db.SaveChanges();
+            var form = new UsersForm();
+            form.Show();
+            var grid = Ui.Field<RadGridView>(form, "grdUsers");
+
+            Ui.Select(grid, noRole.Username);
+            Ui.WhenShown<EditUserForm>(edit =>
+            {
+                Ui.Choose(edit, "cmbRoles", 1);
+                Ui.AnswerMessage(DialogResult.OK);
+                Ui.Click(edit, "btnOk");
+            });
+            Ui.Click(form, "btnEdit");
+            Ui.Select(grid, noRole.Username);
+            Ui.WhenShown<EditUserForm>(edit =>
+            {
+                Ui.Type(edit, "emailTextBox", "cancelled@club.ir");
+                Ui.Click(edit, "btnCancel");
+            });
+            Ui.Click(form, "btnEdit");
+            Assert.Contains(noRole.Username + "|n@club.ir", Ui.Rows(grid));
+
+            // Another workstation deletes a user that this list still shows.
+            db.DeleteObject(db.Core_UserRoles.Single(ur => ur.UserID == gone.UserID));
+            db.DeleteObject(gone);
+            db.SaveChanges();
+            Ui.Select(grid, gone.Username);
+            Func<string> failure = null;
+            Ui.WhenShown<EditUserForm>(edit =>
+            {
+                Ui.Type(edit, "emailTextBox", "g2@club.ir");
+                failure = Ui.AnswerMessage(DialogResult.OK);
+                Ui.Click(edit, "btnOk");
+            });
+            Ui.Click(form, "btnEdit");
+            Assert.Contains(Bashgah.Properties.Resources.No_Sabt, failure());
+            Ui.WhenShown<EditUserForm>(edit =>
+            {
+                Fill(edit, "new" + suffix, "pw", "pw", "new@club.ir");
+                Ui.AnswerMessage(DialogResult.OK);
+                Ui.Click(edit, "btnOk");
+            });
+            Ui.Click(form, "btnAdd");
+            form.Close();
+
+            db = new BashgahEntities();
+            Assert.Equal(roles[1], db.Core_UserRoles.Single(ur => ur.UserID == noRole.UserID).RoleID);
+            Assert.Equal("n@club.ir", db.Core_Users.Single(u => u.UserID == noRole.UserID).Email);
+            Assert.Equal(1, db.Core_Users.Count(u => u.Username == "new" + suffix));
+        }
     }
 }
