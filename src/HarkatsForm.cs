@@ -65,6 +65,7 @@ namespace Bashgah
                     _harkatID = objSelectedHarkat.harkatID
                 };
                 harkatChildForm.ShowDialog();
+                harkatChildForm.Dispose();
                 // Reload so changes made in the modal sub-exercise window appear.
                 RefreshData();
             }

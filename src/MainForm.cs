@@ -25,37 +25,39 @@ namespace Bashgah
 
         private void btnHarkats_Click(object sender, EventArgs e)
         {
-            new HarkatsForm().ShowDialog();
+            using (var form = new HarkatsForm()) form.ShowDialog();
         }
 
         private void btnPayments_Click(object sender, EventArgs e)
         {
-            new PaymentInfoForm().ShowDialog();
+            using (var form = new PaymentInfoForm()) form.ShowDialog();
         }
 
         private void btnShahrieh_Click(object sender, EventArgs e)
         {
-            new ShahriehInfosForm().ShowDialog();
+            using (var form = new ShahriehInfosForm()) form.ShowDialog();
         }
 
         private void btnVorod_Click(object sender, EventArgs e)
         {
-            SarchPersonsForm form = new SarchPersonsForm();
-            if (form.ShowDialog() == DialogResult.OK && form.grdPersons.CurrentRow != null)
+            using (SarchPersonsForm form = new SarchPersonsForm())
             {
-                Persons p = (Persons)form.grdPersons.CurrentRow.DataBoundItem;
-                new SabtVorodForm { PersonId = p.personID }.ShowDialog();
+                if (form.ShowDialog() == DialogResult.OK && form.grdPersons.CurrentRow != null)
+                {
+                    Persons p = (Persons)form.grdPersons.CurrentRow.DataBoundItem;
+                    using (var vorod = new SabtVorodForm { PersonId = p.personID }) vorod.ShowDialog();
+                }
             }
         }
 
         private void btnPersonChap_Click(object sender, EventArgs e)
         {
-            new PersonChapForm().ShowDialog();
+            using (var form = new PersonChapForm()) form.ShowDialog();
         }
 
         private void btnUsers_Click(object sender, EventArgs e)
         {
-            new UsersForm().ShowDialog();
+            using (var form = new UsersForm()) form.ShowDialog();
         }
 
         protected override void Dispose(bool disposing)

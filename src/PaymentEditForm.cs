@@ -81,9 +81,8 @@ namespace Bashgah
         {
             SarchPersonsForm form = new SarchPersonsForm();
             form.ShowDialog();
-            // CurrentRow is read even if the search dialog was cancelled, so any selected row
-            // there is taken.
-            if (form.grdPersons.CurrentRow != null)
+            // Only a search closed with OK hands on its current row; a cancelled one changes nothing.
+            if (form.DialogResult == DialogResult.OK && form.grdPersons.CurrentRow != null)
             {
                 Persons p = (Persons)form.grdPersons.CurrentRow.DataBoundItem;
                 PersonId = p.personID;
@@ -95,6 +94,7 @@ namespace Bashgah
                 btnOk.Enabled = true;
 
             }
+            form.Dispose();
         }
 
         private void btnOk_Click(object sender, EventArgs e)

@@ -367,6 +367,7 @@ namespace Bashgah
             }
             //Refresh grid
             RefreshData();
+            objNewForm.Dispose();
         }
 
         private void RefreshData()
@@ -393,6 +394,7 @@ namespace Bashgah
         {
             ChapPayments p= new ChapPayments();
             p.ShowDialog();
+            p.Dispose();
         }
 
         private void btnRefresh_Click(object sender, EventArgs e)

@@ -32,6 +32,7 @@ namespace Bashgah
             EditUserForm objEditUserForm = new EditUserForm { AddingUser = true };
             objEditUserForm.core_UsersBindingSource.DataSource = new Core_Users();
             objEditUserForm.ShowDialog();
+            objEditUserForm.Dispose();
             RefreshData();
         }
 
@@ -49,6 +50,7 @@ namespace Bashgah
                 };
                 objEditUserForm.core_UsersBindingSource.DataSource = objUser;
                 objEditUserForm.ShowDialog();
+                objEditUserForm.Dispose();
                 RefreshData();
             }
         }

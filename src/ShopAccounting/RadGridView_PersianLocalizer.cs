@@ -145,7 +145,7 @@ namespace ShopAccounting
                 case "NoDataText": return "هیچ داده ای برای نمایش وجود ندارد";
                 case "CompositeFilterFormErrorCaption": return "خطا در فیلتر";
 
-                default: return String.Empty;
+                default: return base.GetLocalizedString(id);
             }
         }
     }
