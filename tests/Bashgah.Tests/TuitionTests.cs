@@ -68,7 +68,7 @@ namespace Bashgah.Tests
 
             Ui.Select(grid, string.Format("{0:#,0 ریال}", amounts[0]));
             Func<string> deleteMessage = null;
-            Ui.WhenShown(f => f.GetType().Name.Contains("MessageBox"), f =>
+            Ui.WhenShown(Ui.IsMessageBox, f =>
             {
                 deleteMessage = Ui.AnswerMessage(DialogResult.OK);
                 f.DialogResult = DialogResult.Yes;
@@ -88,7 +88,7 @@ namespace Bashgah.Tests
             Ui.Click(form, "btnAdd");
             Ui.Choose(form, "cmbReshteh", 0);
             Ui.Type(form, "txtShSabet", amounts[2].ToString());
-            var refusedAgain = Ui.WhenShown(f => f.GetType().Name.Contains("MessageBox"), f =>
+            var refusedAgain = Ui.WhenShown(Ui.IsMessageBox, f =>
             {
                 throw new InvalidOperationException("refused again: " + f.Text);
             });

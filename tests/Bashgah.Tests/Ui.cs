@@ -96,11 +96,17 @@ namespace Bashgah.Tests
             WhenShown(f => f is T, f => answer((T)f));
         }
 
+        /// <summary>Whether the form is a message box (Mono's MessageBox.Show opens a form of its own type).</summary>
+        public static bool IsMessageBox(Form form)
+        {
+            return form.GetType().Name.Contains("MessageBox");
+        }
+
         /// <summary>Answers the next message box with this result, and keeps its text.</summary>
         public static Func<string> AnswerMessage(DialogResult result)
         {
             string text = null;
-            WhenShown(f => f.GetType().Name.Contains("MessageBox"), f =>
+            WhenShown(IsMessageBox, f =>
             {
                 text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f) + " " + f.Text;
                 f.DialogResult = result;
