@@ -74,7 +74,7 @@ namespace Bashgah
 
 		protected override void Dispose(bool disposing)
 		{
-			if ((!disposing ? false : this.components != null))
+			if (disposing && this.components != null)
 			{
 				this.components.Dispose();
 			}
@@ -130,7 +130,7 @@ namespace Bashgah
 			this.endDate2.MaxDate = new DateTime(9998, 12, 31, 0, 0, 0, 0);
 			this.endDate2.MinDate = new DateTime((long)0);
 			this.endDate2.Name = "endDate2";
-			this.endDate2.NullableValue = new Nullable<DateTime>(new DateTime(2012, 5, 25, 20, 17, 29, 187));
+			this.endDate2.NullableValue = new DateTime(2012, 5, 25, 20, 17, 29, 187);
 			this.endDate2.NullDate = new DateTime((long)0);
 			this.endDate2.Size = new Size(150, 20);
 			this.endDate2.TabIndex = 3;
@@ -143,7 +143,7 @@ namespace Bashgah
 			this.EndDate1.MaxDate = new DateTime(9998, 12, 31, 0, 0, 0, 0);
 			this.EndDate1.MinDate = new DateTime((long)0);
 			this.EndDate1.Name = "EndDate1";
-			this.EndDate1.NullableValue = new Nullable<DateTime>(new DateTime(2012, 5, 25, 20, 17, 29, 187));
+			this.EndDate1.NullableValue = new DateTime(2012, 5, 25, 20, 17, 29, 187);
 			this.EndDate1.NullDate = new DateTime((long)0);
 			this.EndDate1.Size = new Size(150, 20);
 			this.EndDate1.TabIndex = 2;
@@ -187,7 +187,7 @@ namespace Bashgah
 			this.startDate2.MaxDate = new DateTime(9998, 12, 31, 0, 0, 0, 0);
 			this.startDate2.MinDate = new DateTime((long)0);
 			this.startDate2.Name = "startDate2";
-			this.startDate2.NullableValue = new Nullable<DateTime>(new DateTime(2012, 5, 25, 20, 17, 29, 187));
+			this.startDate2.NullableValue = new DateTime(2012, 5, 25, 20, 17, 29, 187);
 			this.startDate2.NullDate = new DateTime((long)0);
 			this.startDate2.Size = new Size(150, 20);
 			this.startDate2.TabIndex = 3;
@@ -200,7 +200,7 @@ namespace Bashgah
 			this.startDate1.MaxDate = new DateTime(9998, 12, 31, 0, 0, 0, 0);
 			this.startDate1.MinDate = new DateTime((long)0);
 			this.startDate1.Name = "startDate1";
-			this.startDate1.NullableValue = new Nullable<DateTime>(new DateTime(2012, 5, 25, 22, 11, 24, 473));
+			this.startDate1.NullableValue = new DateTime(2012, 5, 25, 22, 11, 24, 473);
 			this.startDate1.NullDate = new DateTime((long)0);
 			this.startDate1.Size = new Size(150, 20);
 			this.startDate1.TabIndex = 2;
@@ -221,9 +221,7 @@ namespace Bashgah
 			this.label4.Text = "از تاریخ :";
 			this.EtmamReport.DataBandsUsedInPageTotals = null;
 			this.EtmamReport.EngineVersion = StiEngineVersion.EngineV2;
-			StiReport etmamReport = this.EtmamReport;
-			string[] strArrays = new string[] { "System.Dll", "System.Drawing.Dll", "System.Windows.Forms.Dll", "System.Data.Dll", "System.Xml.Dll", "Stimulsoft.Controls.Dll", "Stimulsoft.Base.Dll", "Stimulsoft.Report.Dll" };
-			etmamReport.ReferencedAssemblies = strArrays;
+			this.EtmamReport.ReferencedAssemblies = new string[] { "System.Dll", "System.Drawing.Dll", "System.Windows.Forms.Dll", "System.Data.Dll", "System.Xml.Dll", "Stimulsoft.Controls.Dll", "Stimulsoft.Base.Dll", "Stimulsoft.Report.Dll" };
 			this.EtmamReport.ReportAlias = "EtmamReport";
 			this.EtmamReport.ReportGuid = "eeb45be838004031bc5dc673427804ba";
 			this.EtmamReport.ReportName = "EtmamReport";
@@ -233,9 +231,7 @@ namespace Bashgah
 			this.EtmamReport.UseProgressInThread = false;
 			this.ShoroeReport.DataBandsUsedInPageTotals = null;
 			this.ShoroeReport.EngineVersion = StiEngineVersion.EngineV2;
-			StiReport shoroeReport = this.ShoroeReport;
-			string[] strArrays1 = new string[] { "System.Dll", "System.Drawing.Dll", "System.Windows.Forms.Dll", "System.Data.Dll", "System.Xml.Dll", "Stimulsoft.Controls.Dll", "Stimulsoft.Base.Dll", "Stimulsoft.Report.Dll" };
-			shoroeReport.ReferencedAssemblies = strArrays1;
+			this.ShoroeReport.ReferencedAssemblies = new string[] { "System.Dll", "System.Drawing.Dll", "System.Windows.Forms.Dll", "System.Data.Dll", "System.Xml.Dll", "Stimulsoft.Controls.Dll", "Stimulsoft.Base.Dll", "Stimulsoft.Report.Dll" };
 			this.ShoroeReport.ReportAlias = "EtmamReport";
 			this.ShoroeReport.ReportGuid = "fae6468d66c540949de616ba9ea3a976";
 			this.ShoroeReport.ReportName = "EtmamReport";
