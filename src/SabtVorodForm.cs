@@ -46,7 +46,7 @@ namespace Bashgah
             Vorods vo =
                 (from vo1 in DataContext.Context.Vorods
                 where vo1.personID == this.PersonId && (vo1.Vorod == null || vo1.khoroj == null)
-                 select vo1).DefaultIfEmpty<Vorods>().First<Vorods>();
+                 select vo1).DefaultIfEmpty().First();
             if (vo == null)
             {
                 this.btnExit.Visible = false;
@@ -72,7 +72,7 @@ namespace Bashgah
                 // First throws if no person has this id.
                 var objNewData = (from p in DataContext.Context.Persons
                                  where p.personID == this.PersonId
-                                 select p).First<Persons>();
+                                 select p).First();
 
                 this.personImg.ImageLocation = objNewData.personImg;
                 this.lblPerson.Text = objNewData.fName + " " + objNewData.lName;
@@ -109,7 +109,7 @@ namespace Bashgah
                     days = days.Replace("7", "جمعه");
                     // Split on '*' and Distinct drop lines repeated by duplicate registrations.
                     var h = days.Split('*');
-                    var k = (from r in h select r).Distinct().ToArray();
+                    var k = h.Distinct().ToArray();
                     days = "";
                     foreach (var item in k)
                     {
@@ -150,7 +150,7 @@ namespace Bashgah
             // none, vo is null.
             var vo = (from vo1 in DataContext.Context.Vorods
                       where vo1.personID == this.PersonId && vo1.Vorod != null && vo1.khoroj == null
-                      select vo1).DefaultIfEmpty<Vorods>().First<Vorods>();
+                      select vo1).DefaultIfEmpty().First();
             vo.khoroj = d;
             DataContext.Context.SaveChanges();
             this.DialogResult = DialogResult.OK;
@@ -160,9 +160,8 @@ namespace Bashgah
         {
             // The indexer sets variables on the compiled report, so Compile must come first.
             this.stiReport1.Compile();
-            var p = Properties.Settings.Default.logoPath;
             this.stiReport1["personid"] = this.PersonId;
-            this.stiReport1["Aks"] = p;
+            this.stiReport1["Aks"] = Properties.Settings.Default.logoPath;
             this.stiReport1["Titr"] = Properties.Resources.ProgramName;
             this.stiReport1.Render();
             this.stiReport1.Show();
