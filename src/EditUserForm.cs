@@ -19,7 +19,7 @@ namespace Bashgah
         private void UsersForm_Load(object sender, EventArgs e)
         {
             bindingSource1.DataSource = DataContext.Context.Core_Roles
-                .Select(r => r).ToList();
+                .ToList();
             cmbRoles.Refresh();
             cmbRoles.SelectedIndex = bindingSource1.Position;
             if (AddingUser == false && RolId != -1)

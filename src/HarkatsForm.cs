@@ -83,8 +83,7 @@ namespace Bashgah
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            Harkats objNewHarkat = new Harkats();
-            objNewHarkat = (Harkats)harkatsBindingSource.DataSource;
+            Harkats objNewHarkat = (Harkats)harkatsBindingSource.DataSource;
             // EndEdit must run before SaveChanges, or the typed name is not yet in the entity.
             harkatsBindingSource.EndEdit();
             // An edited exercise is already tracked by the context, so only a new one is added.
@@ -124,7 +123,7 @@ namespace Bashgah
 
                     DataContext.Context.Harkats.Where(hd => hd.harkatID == objNewDel.harkatID).ToList().ForEach(DataContext.Context.DeleteObject);
                     DataContext.Context.HarkatChs.Where(hch => hch.harkatID == objNewDel.harkatID).
-                        Select(hc => hc).ToList().ForEach(DataContext.Context.DeleteObject);
+                        ToList().ForEach(DataContext.Context.DeleteObject);
 
                     try
                     {

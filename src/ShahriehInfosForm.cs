@@ -66,8 +66,7 @@ namespace Bashgah
         {
             if (grdShahriehInfo.SelectedRows.Count != 0)
             {
-                DialogResult dr = DialogResult.None;
-                dr = MessageBox.Show(Properties.Resources.DeleteString, Properties.Resources.ProgramName, MessageBoxButtons.YesNo, MessageBoxIcon.Hand);
+                DialogResult dr = MessageBox.Show(Properties.Resources.DeleteString, Properties.Resources.ProgramName, MessageBoxButtons.YesNo, MessageBoxIcon.Hand);
                 if (dr == DialogResult.Yes)
                 {
                     ShahriehInfos objDeletedItem = (ShahriehInfos)grdShahriehInfo.CurrentRow.DataBoundItem;

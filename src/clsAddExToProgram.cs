@@ -37,12 +37,10 @@ namespace Bashgah
         /// </summary>
         public string Mills2MinSec(int millSec)
         {
-            string result;
             int min = millSec / 1000 / 60;
             int sec = millSec / 1000 % 60;
 
-            result = (min < 10 ? "0" : "") + min + ":" + (sec < 10 ? "0" : "") + sec;
-            return result;
+            return (min < 10 ? "0" : "") + min + ":" + (sec < 10 ? "0" : "") + sec;
         }
     }
 }
