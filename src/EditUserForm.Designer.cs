@@ -271,7 +271,7 @@ namespace Bashgah
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "اطلاعات کاربران";
-            this.Load += new System.EventHandler(this.UsersForm_Load);
+            this.Load += new System.EventHandler(this.EditUserForm_Load);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.bindingSource1)).EndInit();

@@ -16,7 +16,7 @@ namespace Bashgah
 
         public int RolId = -1;
 
-        private void UsersForm_Load(object sender, EventArgs e)
+        private void EditUserForm_Load(object sender, EventArgs e)
         {
             bindingSource1.DataSource = DataContext.Context.Core_Roles
                 .ToList();
