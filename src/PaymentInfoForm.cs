@@ -35,7 +35,7 @@ namespace Bashgah
         /// 0==> دریافتی(به نفع سازمان)
         ///1 ==> پرداخنی(به ضرر سازمان)
         /// </summary>
-        int _pBinfo = 0;
+        int _bedBes = 0;
 
 
         public PaymentInfoForm()
@@ -310,20 +310,20 @@ namespace Bashgah
             {
                 btnBedBes.Image = Resources.payment;
                 btnBedBes.Text = "پرداختی";
-                _pBinfo = 1;
+                _bedBes = 1;
             }
             else
             {
                 btnBedBes.Image = Resources._1333305114_coins;
                 btnBedBes.Text = "دریافتی";
-                _pBinfo = 0;
+                _bedBes = 0;
             }
         }
 
         private void btnAdd_Click(object sender, EventArgs e)
         {
             // BedBes carries the current toggle value: 0 means received, 1 means paid out.
-            PaymentEditForm objPaymentEditFormNew = new PaymentEditForm {BedBes = _pBinfo};
+            PaymentEditForm objPaymentEditFormNew = new PaymentEditForm {BedBes = _bedBes};
             // A new entry is stamped with the current time; the dialog can change it before
             // saving.
             Payments objNewData = new Payments {dateSabt = DateTime.Now};
