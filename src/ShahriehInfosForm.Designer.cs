@@ -30,7 +30,7 @@ namespace Bashgah
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.txtShSabet = new Telerik.WinControls.UI.RadMaskedEditBox();
             this.txtBarKhososi = new Telerik.WinControls.UI.RadMaskedEditBox();
-            this.txtBarYaghzieh = new Telerik.WinControls.UI.RadMaskedEditBox();
+            this.txtBarTaghzieh = new Telerik.WinControls.UI.RadMaskedEditBox();
             this.txtShKhososi = new Telerik.WinControls.UI.RadMaskedEditBox();
             this.cmbReshteh = new System.Windows.Forms.ComboBox();
             this.reshtehsBindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -47,7 +47,7 @@ namespace Bashgah
             this.groupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.txtShSabet)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtBarKhososi)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtBarYaghzieh)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtBarTaghzieh)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtShKhososi)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.reshtehsBindingSource)).BeginInit();
             this.SuspendLayout();
@@ -174,7 +174,7 @@ namespace Bashgah
             this.groupBox1.Controls.Add(label1);
             this.groupBox1.Controls.Add(this.cmbReshteh);
             this.groupBox1.Controls.Add(this.txtShKhososi);
-            this.groupBox1.Controls.Add(this.txtBarYaghzieh);
+            this.groupBox1.Controls.Add(this.txtBarTaghzieh);
             this.groupBox1.Controls.Add(this.txtBarKhososi);
             this.groupBox1.Controls.Add(this.txtShSabet);
             this.groupBox1.Controls.Add(barnameKhososiLabel);
@@ -266,23 +266,23 @@ namespace Bashgah
             this.txtBarKhososi.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
             this.txtBarKhososi.Value = "0";
             // 
-            // txtBarYaghzieh
+            // txtBarTaghzieh
             // 
-            this.txtBarYaghzieh.AllowPromptAsInput = false;
-            this.txtBarYaghzieh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtBarYaghzieh.AutoSize = true;
-            this.txtBarYaghzieh.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.shahriehInfosBindingSource, "barnameTaghzieh", true));
-            this.txtBarYaghzieh.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.shahriehInfosBindingSource, "barnameTaghzieh", true));
-            this.txtBarYaghzieh.Location = new System.Drawing.Point(6, 131);
-            this.txtBarYaghzieh.MaskType = Telerik.WinControls.UI.MaskType.Numeric;
-            this.txtBarYaghzieh.Name = "txtBarYaghzieh";
-            this.txtBarYaghzieh.Size = new System.Drawing.Size(238, 20);
-            this.txtBarYaghzieh.TabIndex = 3;
-            this.txtBarYaghzieh.TabStop = false;
-            this.txtBarYaghzieh.Text = "0";
-            this.txtBarYaghzieh.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.txtBarYaghzieh.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
-            this.txtBarYaghzieh.Value = "0";
+            this.txtBarTaghzieh.AllowPromptAsInput = false;
+            this.txtBarTaghzieh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.txtBarTaghzieh.AutoSize = true;
+            this.txtBarTaghzieh.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.shahriehInfosBindingSource, "barnameTaghzieh", true));
+            this.txtBarTaghzieh.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.shahriehInfosBindingSource, "barnameTaghzieh", true));
+            this.txtBarTaghzieh.Location = new System.Drawing.Point(6, 131);
+            this.txtBarTaghzieh.MaskType = Telerik.WinControls.UI.MaskType.Numeric;
+            this.txtBarTaghzieh.Name = "txtBarTaghzieh";
+            this.txtBarTaghzieh.Size = new System.Drawing.Size(238, 20);
+            this.txtBarTaghzieh.TabIndex = 3;
+            this.txtBarTaghzieh.TabStop = false;
+            this.txtBarTaghzieh.Text = "0";
+            this.txtBarTaghzieh.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.txtBarTaghzieh.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
+            this.txtBarTaghzieh.Value = "0";
             // 
             // txtShKhososi
             // 
@@ -372,7 +372,7 @@ namespace Bashgah
             this.groupBox1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.txtShSabet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtBarKhososi)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtBarYaghzieh)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtBarTaghzieh)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtShKhososi)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.reshtehsBindingSource)).EndInit();
             this.ResumeLayout(false);
@@ -391,7 +391,7 @@ namespace Bashgah
         private System.Windows.Forms.GroupBox groupBox1;
         private Telerik.WinControls.UI.RadMaskedEditBox txtShSabet;
         private Telerik.WinControls.UI.RadMaskedEditBox txtShKhososi;
-        private Telerik.WinControls.UI.RadMaskedEditBox txtBarYaghzieh;
+        private Telerik.WinControls.UI.RadMaskedEditBox txtBarTaghzieh;
         private Telerik.WinControls.UI.RadMaskedEditBox txtBarKhososi;
         private System.Windows.Forms.ComboBox cmbReshteh;
         private System.Windows.Forms.BindingSource reshtehsBindingSource;

@@ -22,7 +22,7 @@ namespace Bashgah.Tests
                 Ui.Choose(form, "cmbReshteh", i);
                 Ui.Type(form, "txtShSabet", amounts[i].ToString());
                 Ui.Type(form, "txtShKhososi", "900000");
-                Ui.Type(form, "txtBarYaghzieh", "50000");
+                Ui.Type(form, "txtBarTaghzieh", "50000");
                 Ui.Type(form, "txtBarKhososi", "70000");
                 Ui.Click(form, "btnSabt");
             }
